@@ -1,0 +1,34 @@
+using System;
+using LinqToDB;
+using LinqToDB.Mapping;
+
+namespace Db.Model.Ceg
+{
+	/// <summary>
+	/// Database view: vt__E2_FEORHaviAdatok
+	/// </summary>
+	[Table("dbo", "vt__E2_FEORHaviAdatok", IsView=true)]
+	public class VtE2FEORHaviAdatok
+	{
+		/// <summary>
+		/// One FEORKod per employee and month.
+		/// </summary>
+		[Column,    NotNull            ] // varchar(10)
+		public string Egyedijel { get; set; } // varchar(10)
+
+		/// <summary>
+		/// A smallint maps to short, the same as in the interval view.
+		/// </summary>
+		[Column,    NotNull            ] // smallint
+		public short FEORKod { get; set; } // smallint
+
+		/// <summary>
+		/// Ev is a nullable string, so null must be handled before comparing it with an int year.
+		/// </summary>
+		[Column,    Nullable           ] // varchar(4)
+		public string Ev { get; set; } // varchar(4)
+
+		[Column,    NotNull            ] // tinyint
+		public byte Honap { get; set; } // tinyint
+	}
+}

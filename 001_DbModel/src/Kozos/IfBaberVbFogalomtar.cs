@@ -1,0 +1,38 @@
+using System;
+using LinqToDB.Mapping;
+
+namespace Db.Model.Kozos
+{
+	/// <summary>
+	/// Baber VB fogalomtár
+	/// </summary>
+	[Table(Schema="dbo", Name="IF_BABER_VB_FOGALOMTAR")]
+	public class IfBaberVbFogalomtar
+	{
+		/// <summary>
+		/// ID
+		/// </summary>
+		[PrimaryKey, NotNull] // int(10,0)
+		public int  ID           { get; set; } // int(10,0)
+		/// <summary>
+		/// Felettes azonosító
+		/// </summary>
+		[Column,Nullable] // int(10,0)
+		public int? FELETTESID  { get; set; } // int(10,0)
+		/// <summary>
+		/// Név
+		/// </summary>
+		[Column,NotNull] // nvarchar(255)
+		public string NEV        { get; set; } // nvarchar(255)
+		/// <summary>
+		/// Azonosító
+		/// </summary>
+		[Column,Nullable] // nvarchar(32)
+		public string AZONOSITO  { get; set; } // nvarchar(32)
+		/// <summary>
+		/// BABER ID
+		/// </summary>
+		[Column(SkipOnInsert=true, SkipOnUpdate=true),Nullable] // int(10,0)
+		public int? BABERID    { get; set; } // int(10,0)
+	}
+}

@@ -1,0 +1,16 @@
+using System;
+using LinqToDB.Mapping;
+
+namespace Db.Model.Kozos_Ne_Hasznald
+{
+	/// <summary>
+	/// Pay-point lookup; NEV is required, AZONOSITO optional.
+	/// </summary>
+	[Table(Schema="dbo", Name="IF_BABER_VB_KIFIZETOHELY")]
+	public class IfBaberVbKifizetohely
+	{
+		[PrimaryKey, NotNull] public int    ID          { get; set; }
+		[Column,  NotNull ] public string NEV         { get; set; }
+		[Column,  Nullable] public string AZONOSITO   { get; set; }
+	}
+}

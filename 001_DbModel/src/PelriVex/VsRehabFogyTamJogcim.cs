@@ -1,0 +1,15 @@
+using LinqToDB.Mapping;
+
+namespace Db.Model.PelriVex
+{
+    /// <summary>
+    /// Code list keyed by szid, matching VsRehab.FogyTamJogcim.
+    /// </summary>
+    [Table("dbo", "vs_Rehab_FogyTamJogcim", IsView = true)]
+    public class VsRehabFogyTamJogcim
+    {
+        [Column("szid"), NotNull] public int Szid { get; set; }
+
+        [Column] public string Megnevezes { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using LinqToDB.Mapping;
+
+namespace Db.Model.PelriVex
+{
+    /// <summary>
+    /// TBkod is a short, so comparisons against integer codes must widen the value.
+    /// </summary>
+    [Table("dbo", "vs_SzuletesiOrszag", IsView = true)]
+    public class VsSzuletesiOrszag
+    {
+        [Column, NotNull] public string Allampolg   { get; set; }
+        [Column, NotNull] public string Megnevezes  { get; set; }
+        [Column, NotNull] public short  TBkod       { get; set; }
+        [Column, NotNull] public string OrszagMegnevezes { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using LinqToDB.Mapping;
+
+namespace Db.Model.PelriVex
+{
+    /// <summary>
+    /// Dated job-role history with the same nullable bounds as the other E1 interval views.
+    /// </summary>
+    [Table("dbo", "vt__E1_MkorIntervallumok", IsView = true)]
+    public class VtE1MkorIntervallumok
+    {
+        [Column,NotNull] public string Egyedijel { get; set; }
+        [Column,NotNull] public string MunkakorKod { get; set; }
+        [Column] public DateTime? KezdoDatum { get; set; }
+        [Column] public DateTime? VegeDatum { get; set; }
+    }
+}
