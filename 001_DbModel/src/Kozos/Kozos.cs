@@ -1,3 +1,5 @@
+using LinqToDB;
+
 namespace Db.Model.Kozos
 {
 	#region Context
@@ -26,7 +28,7 @@ namespace Db.Model.Kozos
 		/// Builds the connection from options prepared elsewhere, for example a provider plus a
 		/// connection string, without reading the configuration file.
 		/// </summary>
-		public Kozos(LinqToDB.Configuration.LinqToDBConnectionOptions options)
+		public Kozos(LinqToDB.DataOptions options)
 			: base(options)
 		{
 		}
@@ -35,8 +37,8 @@ namespace Db.Model.Kozos
 		/// The typed options overload lets a dependency container register options that apply only
 		/// to this context. It behaves like the untyped overload.
 		/// </summary>
-		public Kozos(LinqToDB.Configuration.LinqToDBConnectionOptions<Kozos> options)
-			: base(options)
+		public Kozos(LinqToDB.DataOptions<Kozos> options)
+			: base(options.Options)
 		{
 		}
 	}

@@ -6,7 +6,7 @@ namespace Db.Model.Kozos
     /// <summary> 
     ///   Katonai rendfokozat
     /// </summary> 
-    [Table("dbo", "s_KatonaiRendFok")]
+    [Table("s_KatonaiRendFok", Schema="dbo")]
     public class SKatonaiRendFok{
         /// <summary>
         ///   Rendfokozat kódja
@@ -27,7 +27,7 @@ namespace Db.Model.Kozos
     /// <summary> 
     ///   Katonai szakképzettség neve
     /// </summary> 
-    [Table("dbo", "s_KatSzakkepesit")]
+    [Table("s_KatSzakkepesit", Schema="dbo")]
     public class SKatSzakkepesit{
         /// <summary>
         ///   Katonai szakképzettség kódja
@@ -48,7 +48,7 @@ namespace Db.Model.Kozos
     /// <summary> 
     ///   CAFETERIA utalvány kiszámítási módozatok
     /// </summary> 
-    [Table("dbo", "s_KedvCSK")]
+    [Table("s_KedvCSK", Schema="dbo")]
     public class SKedvCSK{
         /// <summary>
         ///   Házi azonosító
@@ -75,7 +75,7 @@ namespace Db.Model.Kozos
     /// <summary> 
     ///    törzstábla - gyermekek kedvezménye múltbeli és jelenlegi tipusai
     /// </summary> 
-    [Table("dbo", "s_Kedvmeny")]
+    [Table("s_Kedvmeny", Schema="dbo")]
     public class SKedvmeny{
         /// <summary>
         ///   Kedvezmény kódja
@@ -98,7 +98,7 @@ namespace Db.Model.Kozos
     /// field-or-value text, the Mezo flag and the employment type id. The same text may appear
     /// twice: once with Mezo true (a field name) and once with Mezo false (a field value).
     /// </summary>
-    [Table("dbo", "s_KIdegenFelirat")]
+    [Table("s_KIdegenFelirat", Schema="dbo")]
     public class SKIdegenFelirat{
         /// <summary>
         ///   Nyelv kódja
@@ -159,7 +159,7 @@ namespace Db.Model.Kozos
     /// <summary> 
     ///    törzstábla - kilépés módja
     /// </summary> 
-    [Table("dbo", "s_Kilepmod")]
+    [Table("s_Kilepmod", Schema="dbo")]
     public class SKilepmod{
         /// <summary>
         ///   Kilépés módját tartalmazó mező
@@ -217,7 +217,7 @@ namespace Db.Model.Kozos
     /// <summary> 
     ///   Kizáró eügyirat jogviszony
     /// </summary> 
-    [Table("dbo", "s_KizaroEugyiJog")]
+    [Table("s_KizaroEugyiJog", Schema="dbo")]
     public class SKizaroEugyiJog{
         /// <summary>
         ///  Kizáró eügyirat jogviszony kód
@@ -238,7 +238,7 @@ namespace Db.Model.Kozos
     /// <summary> 
     ///   Állapottáblák
     /// </summary> 
-    [Table("dbo", "s_Kmunkakor")]
+    [Table("s_Kmunkakor", Schema="dbo")]
     public class SKmunkakor{
         /// <summary>
         ///   Munkakör kód
@@ -259,7 +259,7 @@ namespace Db.Model.Kozos
     /// <summary> 
     ///   Kölcsönvevő neve
     /// </summary> 
-    [Table("dbo", "s_Kolcsonvevo")]
+    [Table("s_Kolcsonvevo", Schema="dbo")]
     public class SKolcsonvevo{
         /// <summary>
         ///   Kölcsönvevő kódja
@@ -380,7 +380,7 @@ namespace Db.Model.Kozos
     /// The key is language, table and Azonosito. There is no Mezo flag here, so each identifier has
     /// only one caption per language and table.
     /// </summary>
-    [Table("dbo", "s_KozosNyelviTabla")]
+    [Table("s_KozosNyelviTabla", Schema="dbo")]
     public class SKozosNyelviTabla{
         /// <summary>
         ///   Nyelv kódja
@@ -422,7 +422,7 @@ namespace Db.Model.Kozos
     /// <summary> 
     ///  törzstabla - közterület jellege
     /// </summary> 
-    [Table("dbo", "s_KozteruletJellege")]
+    [Table("s_KozteruletJellege", Schema="dbo")]
     public class SKozteruletJellege{
         /// <summary>
         ///   közterület
@@ -451,7 +451,7 @@ namespace Db.Model.Kozos
     /// External identifiers for captions. This table uses the same key parts as SKIdegenFelirat but
     /// without the language, so one external id serves every language.
     /// </summary>
-    [Table("dbo", "s_KTablaKulsoAzonosito")]
+    [Table("s_KTablaKulsoAzonosito", Schema="dbo")]
     public class SKTablaKulsoAzonosito{
         /// <summary>
         /// First key part. It matches TablaAzonosito in the caption tables.
@@ -498,7 +498,7 @@ namespace Db.Model.Kozos
     /// <summary> 
     ///   Külö adó kiszámítási típusok
     /// </summary> 
-    [Table("dbo", "s_KulonAdoKiszamitas")]
+    [Table("s_KulonAdoKiszamitas", Schema="dbo")]
     public class SKulonAdoKiszamita{
         /// <summary>
         ///   Különadó kiszámítási mód kódja
@@ -519,7 +519,7 @@ namespace Db.Model.Kozos
     /// <summary> 
     ///   Külső azonosítók
     /// </summary> 
-    [Table("dbo", "s_KulsoAzonosito")]
+    [Table("s_KulsoAzonosito", Schema="dbo")]
     public class SKulsoAzonosito{
         /// <summary>
         ///   Tábla kódja
@@ -540,7 +540,7 @@ namespace Db.Model.Kozos
     /// <summary>
     /// Qualifications. KvalifikacioSzintje links each qualification to a row in SKvalifikacioSzint.
     /// </summary>
-    [Table("dbo", "s_Kvalifikacio")]
+    [Table("s_Kvalifikacio", Schema="dbo")]
     public class SKvalifikacio{
         /// <summary>
         ///   Szakképesítés kódja
@@ -568,7 +568,7 @@ namespace Db.Model.Kozos
     /// <summary>
     /// One row per qualification level, holding the amounts that belong to that level.
     /// </summary>
-    [Table("dbo", "s_KvalifikacioSzint")]
+    [Table("s_KvalifikacioSzint", Schema="dbo")]
     public class SKvalifikacioSzint{
         /// <summary>
         ///   Szakmai jogosultság azonosítója
@@ -599,7 +599,7 @@ namespace Db.Model.Kozos
     /// find the amount in force, pick the row with the latest Datum that is not after the reference
     /// date.
     /// </summary>
-    [Table("dbo", "s_kvalifikacioszintalapber")]
+    [Table("s_kvalifikacioszintalapber", Schema="dbo")]
     public class SKvalifikacioszintalapber{
         /// <summary>
         ///   Szakmai jogosultság
@@ -627,7 +627,7 @@ namespace Db.Model.Kozos
     /// <summary> 
     ///  törzstábla - Összesítők I. sorának leírását tartalmazó tábla
     /// </summary> 
-    [Table("dbo", "s_LapSor1")]
+    [Table("s_LapSor1", Schema="dbo")]
     public class SLapSor1{
         /// <summary>
         /// The top-level row identifier for summary sheets. SLapSor2.LapID1 points to it.
@@ -655,7 +655,7 @@ namespace Db.Model.Kozos
     /// <summary>
     /// Second-level summary rows. Each row hangs under a first-level row through LapID1.
     /// </summary>
-    [Table("dbo", "s_LapSor2")]
+    [Table("s_LapSor2", Schema="dbo")]
     public class SLapSor2{
         /// <summary>
         /// The second-level row identifier. SLapSor3.LapID2 points to it.
@@ -691,7 +691,7 @@ namespace Db.Model.Kozos
     /// <summary>
     /// Third-level summary rows. Each row hangs under a second-level row through LapID2.
     /// </summary>
-    [Table("dbo", "s_LapSor3")]
+    [Table("s_LapSor3", Schema="dbo")]
     public class SLapSor3{
         /// <summary>
         /// The third-level row identifier.
@@ -727,7 +727,7 @@ namespace Db.Model.Kozos
     /// <summary> 
     ///   előzményezés során létszükséglet számítási szabályok
     /// </summary> 
-    [Table("dbo", "s_LeiroHalmaz")]
+    [Table("s_LeiroHalmaz", Schema="dbo")]
     public class SLeiroHalmaz{
         /// <summary>
         ///   Létszükséglet számítás leírhatja a munkakört, vagy a létszükséglet számítás szerinti besorolást kerül átírásra.
@@ -762,7 +762,7 @@ namespace Db.Model.Kozos
     /// <summary> 
     ///   előzményezés során létszükséglet számítási szabályok
     /// </summary> 
-    [Table("dbo", "s_LeiroHalmazSzotar")]
+    [Table("s_LeiroHalmazSzotar", Schema="dbo")]
     public class SLeiroHalmazSzotar{
         /// <summary>
         ///   Létszükséglet számítás, munkakőr vagy besorolás.
@@ -790,7 +790,7 @@ namespace Db.Model.Kozos
     /// <summary>
     /// Stored queries. The key is code plus kind, so the same code can exist once for each kind.
     /// </summary>
-    [Table("dbo", "s_Lekerdezesek")]
+    [Table("s_Lekerdezesek", Schema="dbo")]
     public class SLekerdezesek{
         /// <summary>
         /// First key part: the query code.
@@ -833,7 +833,7 @@ namespace Db.Model.Kozos
     /// Query field links. The key is made of the two table and field pairs, taken in the order 1 to
     /// 4.
     /// </summary>
-    [Table("dbo", "s_Lekerdezo")]
+    [Table("s_Lekerdezo", Schema="dbo")]
     public class SLekerdezo{
         /// <summary>
         ///   Ceg - primary key''-hez kell!!
@@ -904,7 +904,7 @@ namespace Db.Model.Kozos
     /// <summary> 
     ///  törzstábla - Költségvetési levonások
     /// </summary> 
-    [Table("dbo", "s_Levonasok")]
+    [Table("s_Levonasok", Schema="dbo")]
     public class SLevonasok{
         /// <summary>
         ///   levonás kódja (tartozandóságok azonosítója, Dolce számláló)
@@ -1073,7 +1073,7 @@ namespace Db.Model.Kozos
     /// <summary> 
     ///  törzstábla - levonások sorrendjei
     /// </summary> 
-    [Table("dbo", "s_LevonasokSorrend")]
+    [Table("s_LevonasokSorrend", Schema="dbo")]
     public class SLevonasokSorrend{
         /// <summary>
         ///   levonások sorrendje
@@ -1094,7 +1094,7 @@ namespace Db.Model.Kozos
     /// <summary> 
     ///   törzstábla  - Lista csoportok
     /// </summary> 
-    [Table("dbo", "s_ListaCsoport")]
+    [Table("s_ListaCsoport", Schema="dbo")]
     public class SListaCsoport{
         /// <summary>
         ///   csoport kódja
@@ -1122,7 +1122,7 @@ namespace Db.Model.Kozos
     /// <summary> 
     ///  törzstábla - pénzügyi listák elnevezését,és listák szövegeit tartalmazó tábla
     /// </summary> 
-    [Table("dbo", "s_ListaFeliratok")]
+    [Table("s_ListaFeliratok", Schema="dbo")]
     public class SListaFeliratok{
         /// <summary>
         ///   nyelv azonosító
@@ -1158,7 +1158,7 @@ namespace Db.Model.Kozos
     /// <summary> 
     ///   törzstábla  - Lista rekordok tartalma
     /// </summary> 
-    [Table("dbo", "s_ListaMezo")]
+    [Table("s_ListaMezo", Schema="dbo")]
     public class SListaMezo{
         /// <summary>
         ///   listarekord kódja

@@ -320,7 +320,7 @@ namespace Db.Model.Kozos_Ne_Hasznald
 		/// or an existing connection. These options are not tied to this context type, so the same
 		/// options object can be shared with other DataConnection classes.
 		/// </summary>
-		public Kozos_Ne_Hasznald(LinqToDB.Configuration.LinqToDBConnectionOptions options)
+		public Kozos_Ne_Hasznald(LinqToDB.DataOptions options)
 			: base(options)
 		{
 		}
@@ -330,8 +330,8 @@ namespace Db.Model.Kozos_Ne_Hasznald
 		/// container register options specific to this context, separate from options meant for
 		/// other contexts. Lifetime and disposal rules are the same as for the other constructors.
 		/// </summary>
-		public Kozos_Ne_Hasznald(LinqToDB.Configuration.LinqToDBConnectionOptions<Kozos_Ne_Hasznald> options)
-			: base(options)
+		public Kozos_Ne_Hasznald(LinqToDB.DataOptions<Kozos_Ne_Hasznald> options)
+			: base(options.Options)
 		{
 		}
 	}

@@ -10,7 +10,6 @@ namespace Db.Model.Kozos_Ne_Hasznald
 	using LinqToDB.Mapping;
 	using LinqToDB.Data.RetryPolicy;
 	using LinqToDB.Expressions;
-	using LinqToDB.SqlProvider;
 	using LinqToDB.Common;
 	using LinqToDB.DataProvider;
 

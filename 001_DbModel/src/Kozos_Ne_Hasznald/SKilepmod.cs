@@ -6,7 +6,6 @@ using LinqToDB.DataProvider.SapHana;
 using LinqToDB.DataProvider.SQLite;
 using LinqToDB.Linq;
 using LinqToDB.Mapping;
-using LinqToDB.Tools.Comparers;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 
