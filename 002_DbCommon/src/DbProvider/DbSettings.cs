@@ -1,0 +1,11 @@
+using Db.Interfaces.DbProvider;
+
+namespace Db.Common.DbProvider
+{
+    public class DbSettings : IDbSettings
+    {
+        public DbSettings(bool value)
+        {
+        }
+    }
+}
