@@ -6,6 +6,13 @@ using System.Linq;
 using Db.Model.Kozos;
 using LinqToDB;
 using Stubs.SqlServer;
+using Common.Interfaces.Enums;
+using Db.Common.DbProvider;
+using Db.Common.ModelBuilders;
+using Db.Common.Repo.PoARepo;
+using Db.Interfaces.Entities.DoverDb;
+using Microsoft.EntityFrameworkCore;
+using Stubs.Firebird;
 
 using var server = new SqlServerStandIn();
 
@@ -17,4 +24,24 @@ using (var kozos = new Kozos(server.Options))
 	foreach (var nem in kozos.SNems.OrderBy(n => n.Neme))
 		Console.WriteLine($"Kozos s_Nem {nem.Neme}: {nem.NemMegnevezese}");
 	Console.WriteLine($"Kozos Find(2): {kozos.SNems.Find(2).NemMegnevezese}");
+}
+
+// The power-of-attorney database (002_DbCommon, Firebird): the caller's own context maps it with
+// BuildPoADbModel; the database here is the Firebird stand-in (stubs/Firebird).
+using (var fb = new FirebirdStandIn())
+using (var poaDb = new PoADb(fb.Options<PoADb>()))
+{
+	fb.CreateTables(poaDb);
+	poaDb.Add(new ElectronPoA { Id = Guid.NewGuid(), DateOfAdd = DateTime.Now, PrincipalName = "Acme", BeginDate = DateTime.Today, ExpireDate = DateTime.Today.AddYears(1) });
+	poaDb.SaveChanges();
+	var poaRepo = new ElectronPoARepo<PoADb>(poaDb, new PoARawQuery());
+	await poaRepo.SetErrorText(poaDb.Set<ElectronPoA>().Single().Id, PoAStatus.Error, "no signature");
+	Console.WriteLine($"PoA errors matching 'acme': {(await poaRepo.SelectIdOfErrorWithSearchText("acme")).Count}");
+}
+
+class PoADb : DbContext
+{
+	public PoADb(DbContextOptions<PoADb> options) : base(options) { }
+
+	protected override void OnModelCreating(ModelBuilder modelBuilder) => modelBuilder.BuildPoADbModel();
 }

@@ -9,7 +9,7 @@ namespace Db.Common.ModelBuilders
     public static class DoverDbBuilder
     {
         /// <summary>
-        /// Extension on ModelBuilder that maps the five entities. It must run while the model is
+        /// Extension on ModelBuilder that maps the seven entities. It must run while the model is
         /// being built, before the context is used.
         /// </summary>
         public static void BuildPoADbModel(this ModelBuilder modelBuilder)
@@ -154,6 +154,9 @@ namespace Db.Common.ModelBuilders
                 tableBuilder.Property(q => q.FileXml).HasColumnName("FILE_XML");
                 tableBuilder.Property(q => q.FileName).HasColumnName("FILE_NAME");
             });
+
+            modelBuilder.Entity<Address>().HasKey(q => q.Id);
+            modelBuilder.Entity<IdentityDoc>().HasKey(q => q.Id);
         }
     }
 }

@@ -1,0 +1,6 @@
+namespace Db.Interfaces.PoADb.Repo
+{
+    public interface IIdentityDocRepo
+    {
+    }
+}
