@@ -30,7 +30,7 @@ namespace Stubs.Firebird
 		{
 			var script = context.Database.GenerateCreateScript();
 			script = Regex.Replace(script, @" CHARACTER SET \w+| SUB_TYPE \d+ SEGMENT SIZE \d+", "", RegexOptions.IgnoreCase);
-			script = Regex.Replace(script, @"BIGINT(?= NOT NULL CONSTRAINT ""\w+"" PRIMARY KEY AUTOINCREMENT)", "INTEGER");
+			script = Regex.Replace(script, @"BIGINT(?= NOT NULL CONSTRAINT ""[^""]+"" PRIMARY KEY AUTOINCREMENT)", "INTEGER");
 			context.Database.ExecuteSqlRaw(script);
 		}
 

@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+using Db.Interfaces.Entities.MainDb.Comments;
+using Db.Interfaces.Entities.MainDb.Response;
+
+namespace Db.Interfaces.Entities.MainDb.DocFlows.Fss
+{
+    public class FssDocFlow
+    {
+        public long Id { get; set; }
+        public string DocFlowId { get; set; }
+        public string BoxName { get; set; }
+        public int GroupId { get; set; }
+        public short IsRead { get; set; }
+        public short IsVisible { get; set; }
+        public short DocFlowState { get; set; }
+        public string ProgressVersion { get; set; }
+        public string Progress { get; set; }
+        public string DocFlowName { get; set; }
+        public string Filename { get; set; }
+        public string DocumentIdentificate { get; set; }
+        public string VersForm { get; set; }
+        public string ReportingYear { get; set; }
+        public string ReportingRange { get; set; }
+        public string OrgName { get; set; }
+        public string DepartmentCode { get; set; }
+        public string Rns { get; set; }
+        public string Inn { get; set; }
+        public string Kpp { get; set; }
+        public DateTime SendDate { get; set; }
+        public DateTime ConfirmDate { get; set; }
+        public int DocFlowType { get; set; }
+        public string SickLeaveNumber { get; set; }
+        public string PersonSnils { get; set; }
+        public DateTime LastUpdateDate { get; set; }
+        public int SickLeaveAction { get; set; }
+        public int MainDocumentType { get; set; }
+        public int Folder { get; set; }
+        public short DocFlowVisibleState { get; set; }
+        public string DocFlowStateDescription { get; set; }
+        public string GroupGuid { get; set; }
+        public ICollection<FssComment> Comments { get; set; }
+        public ICollection<FssResponse> Requests { get; set; }
+        public ICollection<FssResponse> Responses { get; set; }
+        public ICollection<FssTransInfo> TransInfos { get; set; }
+    }
+}

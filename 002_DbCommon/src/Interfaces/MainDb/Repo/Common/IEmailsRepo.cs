@@ -1,0 +1,6 @@
+namespace Db.Interfaces.MainDb.Repo.Common
+{
+    public interface IEmailsRepo
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Db.Interfaces.MainDb.Repo.Directions
+{
+    public interface IDirectionsPfrRepo
+    {
+    }
+}
