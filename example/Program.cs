@@ -3,8 +3,14 @@
 // for SQL Server instead.
 using System;
 using System.Linq;
+using Db.Common.ModelBuilders;
+using Db.Common.Repo.MainDb.Common;
+using Db.Interfaces.Entities.MainDb.Common;
 using Db.Model.Kozos;
 using LinqToDB;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.Extensions.Logging.Abstractions;
+using Stubs.Firebird;
 using Stubs.SqlServer;
 
 using var server = new SqlServerStandIn();
@@ -17,4 +23,23 @@ using (var kozos = new Kozos(server.Options))
 	foreach (var nem in kozos.SNems.OrderBy(n => n.Neme))
 		Console.WriteLine($"Kozos s_Nem {nem.Neme}: {nem.NemMegnevezese}");
 	Console.WriteLine($"Kozos Find(2): {kozos.SNems.Find(2).NemMegnevezese}");
+}
+
+// Db.Common's main (mail/document) database on the Firebird stand-in (stubs/Firebird): the caller's
+// own context maps it with BuildMainDbModel; a box is saved, then found by its INN through BoxesRepo.
+using (var fb = new FirebirdStandIn())
+using (var mainDb = new MainDb(fb.Options<MainDb>()))
+{
+	fb.CreateTables(mainDb);
+	mainDb.Add(new Boxes { Id = "box1", Inn = "7701234567", Email = "box1@example.org" });
+	mainDb.SaveChanges();
+	var boxes = new BoxesRepo<MainDb>(mainDb, NullLogger<BoxesRepo<MainDb>>.Instance);
+	Console.WriteLine($"Db.Common box of INN 7701234567: {await boxes.SelectFirstWhereInn("7701234567")}");
+}
+
+class MainDb : DbContext
+{
+	public MainDb(DbContextOptions<MainDb> options) : base(options) { }
+
+	protected override void OnModelCreating(ModelBuilder modelBuilder) => modelBuilder.BuildMainDbModel();
 }
