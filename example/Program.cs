@@ -3,16 +3,19 @@
 // for SQL Server instead.
 using System;
 using System.Linq;
-using Db.Model.Kozos;
-using LinqToDB;
-using Stubs.SqlServer;
 using Common.Interfaces.Enums;
 using Db.Common.DbProvider;
 using Db.Common.ModelBuilders;
+using Db.Common.Repo.MainDb.Common;
 using Db.Common.Repo.PoARepo;
 using Db.Interfaces.Entities.DoverDb;
+using Db.Interfaces.Entities.MainDb.Common;
+using Db.Model.Kozos;
+using LinqToDB;
 using Microsoft.EntityFrameworkCore;
+using Microsoft.Extensions.Logging.Abstractions;
 using Stubs.Firebird;
+using Stubs.SqlServer;
 
 using var server = new SqlServerStandIn();
 
@@ -26,6 +29,18 @@ using (var kozos = new Kozos(server.Options))
 	Console.WriteLine($"Kozos Find(2): {kozos.SNems.Find(2).NemMegnevezese}");
 }
 
+// Db.Common's main (mail/document) database on the Firebird stand-in (stubs/Firebird): the caller's
+// own context maps it with BuildMainDbModel; a box is saved, then found by its INN through BoxesRepo.
+using (var fb = new FirebirdStandIn())
+using (var mainDb = new MainDb(fb.Options<MainDb>()))
+{
+	fb.CreateTables(mainDb);
+	mainDb.Add(new Boxes { Id = "box1", Inn = "7701234567", Email = "box1@example.org" });
+	mainDb.SaveChanges();
+	var boxes = new BoxesRepo<MainDb>(mainDb, NullLogger<BoxesRepo<MainDb>>.Instance);
+	Console.WriteLine($"Db.Common box of INN 7701234567: {await boxes.SelectFirstWhereInn("7701234567")}");
+}
+
 // The power-of-attorney database (002_DbCommon, Firebird): the caller's own context maps it with
 // BuildPoADbModel; the database here is the Firebird stand-in (stubs/Firebird).
 using (var fb = new FirebirdStandIn())
@@ -37,6 +52,13 @@ using (var poaDb = new PoADb(fb.Options<PoADb>()))
 	var poaRepo = new ElectronPoARepo<PoADb>(poaDb, new PoARawQuery());
 	await poaRepo.SetErrorText(poaDb.Set<ElectronPoA>().Single().Id, PoAStatus.Error, "no signature");
 	Console.WriteLine($"PoA errors matching 'acme': {(await poaRepo.SelectIdOfErrorWithSearchText("acme")).Count}");
+}
+
+class MainDb : DbContext
+{
+	public MainDb(DbContextOptions<MainDb> options) : base(options) { }
+
+	protected override void OnModelCreating(ModelBuilder modelBuilder) => modelBuilder.BuildMainDbModel();
 }
 
 class PoADb : DbContext
