@@ -735,7 +735,7 @@ namespace Db.Model.PelriVex{
 		/// Takes fully built options, so the provider and connection come from the caller instead
 		/// of the configuration file.
 		/// </summary>
-		public PelriVex(LinqToDB.Configuration.LinqToDBConnectionOptions options)
+		public PelriVex(LinqToDB.DataOptions options)
 			: base(options)
 		{
 		}
@@ -744,8 +744,8 @@ namespace Db.Model.PelriVex{
 		/// The generic options type ties these options to this context, which lets dependency
 		/// injection register them apart from options for other contexts.
 		/// </summary>
-		public PelriVex(LinqToDB.Configuration.LinqToDBConnectionOptions<PelriVex> options)
-			: base(options)
+		public PelriVex(LinqToDB.DataOptions<PelriVex> options)
+			: base(options.Options)
 		{
 		}
 

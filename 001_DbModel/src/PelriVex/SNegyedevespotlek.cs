@@ -8,7 +8,6 @@ namespace Db.Model.PelriVex {
     using LinqToDB.DataProvider.SqlServer;
     using LinqToDB.Expressions;
     using LinqToDB.Mapping;
-    using LinqToDB.SqlProvider;
     using LinqToDB.Tools;
 
     [Table(Schema="dbo", Name="s_negyedevespotlek")]

@@ -2,7 +2,6 @@ using System;
 using System.Linq.Expressions;
 using LinqToDB;
 using LinqToDB.Data;
-using LinqToDB.Linq.Builder;
 using LinqToDB.Mapping;
 
 namespace Db.Model.PelriVex

@@ -4,7 +4,6 @@ using System.Data.Common;
 using System.Data.Linq;
 
 using System.Linq.Expressions;
-using Db.Model.Tables;
 using LinqToDB;
 using LinqToDB.Common;
 using LinqToDB.Configuration;

@@ -17,43 +17,43 @@ namespace Db.Model.PelriVex
 		/// <summary>
 		/// Elő név
 		/// </summary>
-		[Column("Elonev")                            ,   Null ] public string   Elonev                   { get; set; } // varchar(10)
+		[Column("Elonev")                            ,Nullable] public string   Elonev                   { get; set; } // varchar(10)
 		/// <summary>
 		/// Vezetéknév
 		/// </summary>
-		[Column("Vezeteknev")                        ,   Null ] public string   Vezeteknev               { get; set; } // varchar(120)
+		[Column("Vezeteknev")                        ,Nullable] public string   Vezeteknev               { get; set; } // varchar(120)
 		/// <summary>
 		/// Keresztnév
 		/// </summary>
-		[Column("Keresztnev")                        ,   Null ] public string   Keresztnev               { get; set; } // varchar(120)
+		[Column("Keresztnev")                        ,Nullable] public string   Keresztnev               { get; set; } // varchar(120)
 		/// <summary>
 		/// Leány név
 		/// </summary>
-		[Column("Leanynev")                          ,   Null ] public string   Leanynev                 { get; set; } // varchar(70)
+		[Column("Leanynev")                          ,Nullable] public string   Leanynev                 { get; set; } // varchar(70)
 		/// <summary>
 		/// Anyja neve
 		/// </summary>
-		[Column("Anyjaneve")                         ,   Null ] public string   Anyjaneve                { get; set; } // varchar(70)
+		[Column("Anyjaneve")                         ,Nullable] public string   Anyjaneve                { get; set; } // varchar(70)
 		/// <summary>
 		/// Neme
 		/// </summary>
-		[Column("Neme")                              ,   Null ] public char?    Neme                     { get; set; } // char(1)
+		[Column("Neme")                              ,Nullable] public char?    Neme                     { get; set; } // char(1)
 		/// <summary>
 		/// Állampolgárság
 		/// </summary>
-		[Column("Allampolg")                         ,   Null ] public string   Allampolg                { get; set; } // varchar(20)
+		[Column("Allampolg")                         ,Nullable] public string   Allampolg                { get; set; } // varchar(20)
 		/// <summary>
 		/// Születési ország
 		/// </summary>
-		[Column("SzuletesiOrszag_Allampolg")         ,   Null ] public string   SzuletesiOrszagAllampolg { get; set; } // varchar(20)
+		[Column("SzuletesiOrszag_Allampolg")         ,Nullable] public string   SzuletesiOrszagAllampolg { get; set; } // varchar(20)
 		/// <summary>
 		/// Születési Hely
 		/// </summary>
-		[Column("Szulhely")                          ,   Null ] public string   Szulhely                 { get; set; } // varchar(100)
+		[Column("Szulhely")                          ,Nullable] public string   Szulhely                 { get; set; } // varchar(100)
 		/// <summary>
 		/// Születési Dátum
 		/// </summary>
-		[Column("SzulDatum")                         ,   Null ] public DateTime? SzulDatum                { get; set; } // datetime
+		[Column("SzulDatum")                         ,Nullable] public DateTime? SzulDatum                { get; set; } // datetime
 		/// <summary>
 		/// Társadalombiztosítási nyilvántartási szám
 		/// </summary>
@@ -61,123 +61,123 @@ namespace Db.Model.PelriVex
 		/// <summary>
 		/// Nemzeti azonosítószám (Személyazonosította + Személyinek a száma)
 		/// </summary>
-		[Column("Szemelyisz")                        ,   Null ] public string   Szemelyisz               { get; set; } // varchar(3)
+		[Column("Szemelyisz")                        ,Nullable] public string   Szemelyisz               { get; set; } // varchar(3)
 		/// <summary>
 		/// Személyi igazolvány szám
 		/// </summary>
-		[Column("Szemelyigsz")                       ,   Null ] public string   Szemelyigsz              { get; set; } // varchar(20)
+		[Column("Szemelyigsz")                       ,Nullable] public string   Szemelyigsz              { get; set; } // varchar(20)
 		/// <summary>
 		/// Nyugdíjas státusz
 		/// </summary>
-		[Column("NyugdijasStatuszKod")               ,   Null ] public byte?   NyugdijasStatuszKod       { get; set; } // tinyint
+		[Column("NyugdijasStatuszKod")               ,Nullable] public byte?   NyugdijasStatuszKod       { get; set; } // tinyint
 		/// <summary>
 		/// Nyugdíjas törzsszám
 		/// </summary>
-		[Column("Nytorzsszam")                       ,   Null ] public string   Nytorzsszam              { get; set; } // varchar(20)
+		[Column("Nytorzsszam")                       ,Nullable] public string   Nytorzsszam              { get; set; } // varchar(20)
 		/// <summary>
 		/// Adószám (Törzsadat adatlap)
 		/// </summary>
-		[Column("Adoszam")                           ,   Null ] public string   Adoszam                  { get; set; } // varchar(13)
+		[Column("Adoszam")                           ,Nullable] public string   Adoszam                  { get; set; } // varchar(13)
 		/// <summary>
 		/// Lakhely és Munkahely távolsága
 		/// </summary>
-		[Column("LakhelyTavolsag")                   ,   Null ] public decimal? LakhelyTavolsag          { get; set; } // decimal(10,3)
+		[Column("LakhelyTavolsag")                   ,Nullable] public decimal? LakhelyTavolsag          { get; set; } // decimal(10,3)
 		/// <summary>
 		/// Lakhely és Munkahely távolsága2
 		/// </summary>
-		[Column("LakhelyTavolsag2")                  ,   Null ] public decimal? LakhelyTavolsag2         { get; set; } // decimal(10,3)
+		[Column("LakhelyTavolsag2")                  ,Nullable] public decimal? LakhelyTavolsag2         { get; set; } // decimal(10,3)
 		/// <summary>
 		/// Útiköltség
 		/// </summary>
-		[Column("Utikoltseg1")                       ,   Null ] public bool?    Utikoltseg1              { get; set; } // bit
+		[Column("Utikoltseg1")                       ,Nullable] public bool?    Utikoltseg1              { get; set; } // bit
 		/// <summary>
 		/// Útiköltség2
 		/// </summary>
-		[Column("Utikoltseg2")                       ,   Null ] public bool?    Utikoltseg2              { get; set; } // bit
+		[Column("Utikoltseg2")                       ,Nullable] public bool?    Utikoltseg2              { get; set; } // bit
 		/// <summary>
 		/// Irányítószám
 		/// </summary>
-		[Column("Iranyitoszam")                      ,   Null ] public string   Iranyitoszam             { get; set; } // char(10)
+		[Column("Iranyitoszam")                      ,Nullable] public string   Iranyitoszam             { get; set; } // char(10)
 		/// <summary>
 		/// Helység
 		/// </summary>
-		[Column("Helyseg")                           ,   Null ] public string   Helyseg                  { get; set; } // varchar(20)
+		[Column("Helyseg")                           ,Nullable] public string   Helyseg                  { get; set; } // varchar(20)
 		/// <summary>
 		/// Település
 		/// </summary>
-		[Column("Utca")                              ,   Null ] public string   Utca                     { get; set; } // varchar(30)
+		[Column("Utca")                              ,Nullable] public string   Utca                     { get; set; } // varchar(30)
 		/// <summary>
 		/// Utca típusa
 		/// </summary>
-		[Column("UtcaJellege")                       ,   Null ] public string   UtcaJellege              { get; set; } // varchar(20)
+		[Column("UtcaJellege")                       ,Nullable] public string   UtcaJellege              { get; set; } // varchar(20)
 		/// <summary>
 		/// Házszám
 		/// </summary>
-		[Column("Hazszam")                           ,   Null ] public string   Hazszam                  { get; set; } // varchar(20)
+		[Column("Hazszam")                           ,Nullable] public string   Hazszam                  { get; set; } // varchar(20)
 		/// <summary>
 		/// Épület
 		/// </summary>
-		[Column("Epulet")                            ,   Null ] public string   Epulet                   { get; set; } // varchar(20)
+		[Column("Epulet")                            ,Nullable] public string   Epulet                   { get; set; } // varchar(20)
 		/// <summary>
 		/// Lépcsőház
 		/// </summary>
-		[Column("Lepcsohaz")                         ,   Null ] public string   Lepcsohaz                { get; set; } // varchar(20)
+		[Column("Lepcsohaz")                         ,Nullable] public string   Lepcsohaz                { get; set; } // varchar(20)
 		/// <summary>
 		/// Emelet
 		/// </summary>
-		[Column("Emelet")                            ,   Null ] public string   Emelet                   { get; set; } // varchar(20)
+		[Column("Emelet")                            ,Nullable] public string   Emelet                   { get; set; } // varchar(20)
 		/// <summary>
 		/// Ajtó
 		/// </summary>
-		[Column("Ajto")                              ,   Null ] public string   Ajto                     { get; set; } // varchar(20)
+		[Column("Ajto")                              ,Nullable] public string   Ajto                     { get; set; } // varchar(20)
 		/// <summary>
 		/// Irányítószám
 		/// </summary>
-		[Column("LevIrsz")                           ,   Null ] public string   LevIrsz                  { get; set; } // char(10)
+		[Column("LevIrsz")                           ,Nullable] public string   LevIrsz                  { get; set; } // char(10)
 		/// <summary>
 		/// Helység
 		/// </summary>
-		[Column("LevHelyseg")                        ,   Null ] public string   LevHelyseg               { get; set; } // varchar(20)
+		[Column("LevHelyseg")                        ,Nullable] public string   LevHelyseg               { get; set; } // varchar(20)
 		/// <summary>
 		/// Település
 		/// </summary>
-		[Column("LevUtca")                           ,   Null ] public string   LevUtca                  { get; set; } // varchar(30)
+		[Column("LevUtca")                           ,Nullable] public string   LevUtca                  { get; set; } // varchar(30)
 		/// <summary>
 		/// Utca típusa
 		/// </summary>
-		[Column("LevUtcaJellege")                    ,   Null ] public string   LevUtcaJellege           { get; set; } // varchar(20)
+		[Column("LevUtcaJellege")                    ,Nullable] public string   LevUtcaJellege           { get; set; } // varchar(20)
 		/// <summary>
 		/// Házszám
 		/// </summary>
-		[Column("LevHazszam")                        ,   Null ] public string   LevHazszam               { get; set; } // varchar(20)
+		[Column("LevHazszam")                        ,Nullable] public string   LevHazszam               { get; set; } // varchar(20)
 		/// <summary>
 		/// Épület
 		/// </summary>
-		[Column("LevEpulet")                         ,   Null ] public string   LevEpulet                { get; set; } // varchar(20)
+		[Column("LevEpulet")                         ,Nullable] public string   LevEpulet                { get; set; } // varchar(20)
 		/// <summary>
 		/// Lépcsőház
 		/// </summary>
-		[Column("LevLepcsohaz")                      ,   Null ] public string   LevLepcsohaz             { get; set; } // varchar(20)
+		[Column("LevLepcsohaz")                      ,Nullable] public string   LevLepcsohaz             { get; set; } // varchar(20)
 		/// <summary>
 		/// Emelet
 		/// </summary>
-		[Column("LevEmelet")                         ,   Null ] public string   LevEmelet                { get; set; } // varchar(20)
+		[Column("LevEmelet")                         ,Nullable] public string   LevEmelet                { get; set; } // varchar(20)
 		/// <summary>
 		/// Ajtó
 		/// </summary>
-		[Column("LevAjto")                           ,   Null ] public string   LevAjto                  { get; set; } // varchar(20)
+		[Column("LevAjto")                           ,Nullable] public string   LevAjto                  { get; set; } // varchar(20)
 		/// <summary>
 		/// Telefon
 		/// </summary>
-		[Column("Telefon")                           ,   Null ] public string   Telefon                  { get; set; } // varchar(50)
+		[Column("Telefon")                           ,Nullable] public string   Telefon                  { get; set; } // varchar(50)
 		/// <summary>
 		/// Email cím
 		/// </summary>
-		[Column("EmailCim")                          ,   Null ] public string   EmailCim                 { get; set; } // varchar(80)
+		[Column("EmailCim")                          ,Nullable] public string   EmailCim                 { get; set; } // varchar(80)
 		/// <summary>
 		/// Munkavállaló jogviszony azonosítója
 		/// </summary>
-		[Column("JogviszonyAzonosito")               ,   Null ] public string   JogviszonyAzonosito      { get; set; } // varchar(20)
+		[Column("JogviszonyAzonosito")               ,Nullable] public string   JogviszonyAzonosito      { get; set; } // varchar(20)
 		/// <summary>
 		/// Munkaviszony kezdete
 		/// </summary>
@@ -185,220 +185,220 @@ namespace Db.Model.PelriVex
 		/// <summary>
 		/// Munkaviszony vége
 		/// </summary>
-		[Column("Kilepes")                           ,   Null ] public DateTime? Kilepes                  { get; set; } // datetime
+		[Column("Kilepes")                           ,Nullable] public DateTime? Kilepes                  { get; set; } // datetime
 		/// <summary>
 		/// Kilépés módja (1 - Áthelyezés Egyéb munkaviszonyra, 2 - Lemond, 3 - Felmond, 4 - Nyugdíjba megy, 5 - Vezetőtől távozik, 6 - Végleges áthelyezés, 7 - Nem igényelt nyugdíjat és nem megy nyugdíjba, 8 - Frisss engedélye van, 9 - Kilépés a bizottság fel nem sorolása miatt)
 		/// </summary>
-		[Column("Kilepes_modja")                     ,   Null ] public short?   KilepesModja             { get; set; } // smallint
+		[Column("Kilepes_modja")                     ,Nullable] public short?   KilepesModja             { get; set; } // smallint
 		/// <summary>
 		/// Próbaidő kezdete
 		/// </summary>
-		[Column("Probaidok")                         ,   Null ] public DateTime? Probaidok                { get; set; } // datetime
+		[Column("Probaidok")                         ,Nullable] public DateTime? Probaidok                { get; set; } // datetime
 		/// <summary>
 		/// Próbaidő vége
 		/// </summary>
-		[Column("Probaidov")                         ,   Null ] public DateTime? Probaidov                { get; set; } // datetime
+		[Column("Probaidov")                         ,Nullable] public DateTime? Probaidov                { get; set; } // datetime
 		/// <summary>
 		/// Jogviszony típusa (1 - Munkaviszony 3 - Tanuló viszony, 4 - Polgári jogviszony, 5- Polgári jogviszony - alap/4-es mellé, 6 - Polgári jogviszony - nem alap)
 		/// </summary>
-		[Column("JogviszonyokKod")                   ,   Null ] public short?   JogviszonyokKod          { get; set; } // smallint
+		[Column("JogviszonyokKod")                   ,Nullable] public short?   JogviszonyokKod          { get; set; } // smallint
 		/// <summary>
 		/// Munkaviszony kapcsolat típusa (1.Alap jogviszony, 2.--, 3.Másodállás, 4.Másodállás (M95), 5.Nyugdíjas jogviszony, 6.Nyugdíjas másodállás, 7.EGT nyugdíjas jogviszony)
 		/// </summary>
-		[Column("JogviszonyKod")                     ,   Null ] public short?   JogviszonyKod            { get; set; } // smallint
+		[Column("JogviszonyKod")                     ,Nullable] public short?   JogviszonyKod            { get; set; } // smallint
 		/// <summary>
 		/// Munkaviszony kapcsolat dátuma
 		/// </summary>
-		[Column("JogviszonyDatum")                   ,   Null ] public DateTime? JogviszonyDatum          { get; set; } // datetime
+		[Column("JogviszonyDatum")                   ,Nullable] public DateTime? JogviszonyDatum          { get; set; } // datetime
 		/// <summary>
 		/// Munkaviszony típusa
 		/// </summary>
-		[Column("MunkaszerzodesTipusa")              ,   Null ] public int?     MunkaszerzodesTipusa     { get; set; } // int
+		[Column("MunkaszerzodesTipusa")              ,Nullable] public int?     MunkaszerzodesTipusa     { get; set; } // int
 		/// <summary>
 		/// A munkaviszony fennállásának idejére szóló kezdete
 		/// </summary>
-		[Column("MunkaszerzodesTolDatum")            ,   Null ] public DateTime? MunkaszerzodesTolDatum   { get; set; } // datetime
+		[Column("MunkaszerzodesTolDatum")            ,Nullable] public DateTime? MunkaszerzodesTolDatum   { get; set; } // datetime
 		/// <summary>
 		/// A munkaviszony fennállásának idejére szóló vége
 		/// </summary>
-		[Column("MunkaszerzodesIgDatum")             ,   Null ] public DateTime? MunkaszerzodesIgDatum    { get; set; } // datetime
+		[Column("MunkaszerzodesIgDatum")             ,Nullable] public DateTime? MunkaszerzodesIgDatum    { get; set; } // datetime
 		/// <summary>
 		/// Munkakör (Törzsadat/Egyéb/Munkakörök)
 		/// </summary>
-		[Column("MunkakorKod")                       ,   Null ] public string   MunkakorKod              { get; set; } // varchar(7)
+		[Column("MunkakorKod")                       ,Nullable] public string   MunkakorKod              { get; set; } // varchar(7)
 		/// <summary>
 		/// Munkakörhöz viszonyított változásának időpontja
 		/// </summary>
-		[Column("MunkakorDatum")                     ,   Null ] public DateTime? MunkakorDatum            { get; set; } // datetime
+		[Column("MunkakorDatum")                     ,Nullable] public DateTime? MunkakorDatum            { get; set; } // datetime
 		/// <summary>
 		/// FEOR kód (Törzsadat/Egyéb/FEOR adatok)
 		/// </summary>
-		[Column("FEORkod")                           ,   Null ] public short?   FEORkod                  { get; set; } // smallint
+		[Column("FEORkod")                           ,Nullable] public short?   FEORkod                  { get; set; } // smallint
 		/// <summary>
 		/// FEOR-hoz viszonyított változásának időpontja
 		/// </summary>
-		[Column("FEORDatum")                         ,   Null ] public DateTime? FEORDatum                { get; set; } // datetime
+		[Column("FEORDatum")                         ,Nullable] public DateTime? FEORDatum                { get; set; } // datetime
 		/// <summary>
 		/// Beosztás (Törzsadat/Egyéb/Beosztás)
 		/// </summary>
-		[Column("BeosztasKod")                       ,   Null ] public string   BeosztasKod              { get; set; } // varchar(4)
+		[Column("BeosztasKod")                       ,Nullable] public string   BeosztasKod              { get; set; } // varchar(4)
 		/// <summary>
 		/// A beosztáshoz viszonyított változásának időpontja
 		/// </summary>
-		[Column("BeosztasDatum")                     ,   Null ] public DateTime? BeosztasDatum            { get; set; } // datetime
+		[Column("BeosztasDatum")                     ,Nullable] public DateTime? BeosztasDatum            { get; set; } // datetime
 		/// <summary>
 		/// Profitcentrum kód ( = Költséghely kód)
 		/// </summary>
-		[Column("ProfitcentrumKod")                  ,   Null ] public string   ProfitcentrumKod         { get; set; } // varchar(7)
+		[Column("ProfitcentrumKod")                  ,Nullable] public string   ProfitcentrumKod         { get; set; } // varchar(7)
 		/// <summary>
 		/// A profitcentrumhoz viszonyított változásának időpontja
 		/// </summary>
-		[Column("ProfitcentrumDatum")                ,   Null ] public DateTime? ProfitcentrumDatum       { get; set; } // datetime
+		[Column("ProfitcentrumDatum")                ,Nullable] public DateTime? ProfitcentrumDatum       { get; set; } // datetime
 		/// <summary>
 		/// Alapbért meghatározó közvetlen vezető kód
 		/// </summary>
-		[Column("AbKod")                             ,   Null ] public string   AbKod                    { get; set; } // varchar(7)
+		[Column("AbKod")                             ,Nullable] public string   AbKod                    { get; set; } // varchar(7)
 		/// <summary>
 		/// Az alapbért meghatározó vezetőhöz viszonyított változásának időpontja
 		/// </summary>
-		[Column("ABDatum")                           ,   Null ] public DateTime? ABDatum                  { get; set; } // datetime
+		[Column("ABDatum")                           ,Nullable] public DateTime? ABDatum                  { get; set; } // datetime
 		/// <summary>
 		/// Szervezet kód
 		/// </summary>
-		[Column("Szervezetkod")                      ,   Null ] public int?     Szervezetkod             { get; set; } // int
+		[Column("Szervezetkod")                      ,Nullable] public int?     Szervezetkod             { get; set; } // int
 		/// <summary>
 		/// Beszervezés dátuma
 		/// </summary>
-		[Column("SzervezetDatum")                    ,   Null ] public DateTime? SzervezetDatum           { get; set; } // datetime
+		[Column("SzervezetDatum")                    ,Nullable] public DateTime? SzervezetDatum           { get; set; } // datetime
 		/// <summary>
 		/// Fokszámok kód (Törzsadat/Egyéb/Fokszámok)
 		/// </summary>
-		[Column("FokszamokKod")                      ,   Null ] public string   FokszamokKod             { get; set; } // varchar(3)
+		[Column("FokszamokKod")                      ,Nullable] public string   FokszamokKod             { get; set; } // varchar(3)
 		/// <summary>
 		/// A fokszámhoz viszonyított változásának időpontja
 		/// </summary>
-		[Column("FokszamokDatum")                    ,   Null ] public DateTime? FokszamokDatum           { get; set; } // datetime
+		[Column("FokszamokDatum")                    ,Nullable] public DateTime? FokszamokDatum           { get; set; } // datetime
 		/// <summary>
 		/// Bértípus kód
 		/// </summary>
-		[Column("BertipKod")                         ,   Null ] public char?    BertipKod                { get; set; } // char(1)
+		[Column("BertipKod")                         ,Nullable] public char?    BertipKod                { get; set; } // char(1)
 		/// <summary>
 		/// Alapbér
 		/// </summary>
-		[Column("Alapber")                           ,   Null ] public decimal? Alapber                  { get; set; } // decimal(19,2)
+		[Column("Alapber")                           ,Nullable] public decimal? Alapber                  { get; set; } // decimal(19,2)
 		/// <summary>
 		/// Az alapbérhez viszonyított változásának időpontja
 		/// </summary>
-		[Column("AlapberValtozasDatum")              ,   Null ] public DateTime? AlapberValtozasDatum     { get; set; } // datetime
+		[Column("AlapberValtozasDatum")              ,Nullable] public DateTime? AlapberValtozasDatum     { get; set; } // datetime
 		/// <summary>
 		/// Alapértelmezett kifizetési pénznem
 		/// </summary>
-		[Column("ArfolyamokKod")                     ,   Null ] public string   ArfolyamokKod            { get; set; } // varchar(5)
+		[Column("ArfolyamokKod")                     ,Nullable] public string   ArfolyamokKod            { get; set; } // varchar(5)
 		/// <summary>
 		/// Új számlaszám
 		/// </summary>
-		[Column("UjSzamlaszam")                      ,   Null ] public string   UjSzamlaszam             { get; set; } // varchar(32)
+		[Column("UjSzamlaszam")                      ,Nullable] public string   UjSzamlaszam             { get; set; } // varchar(32)
 		/// <summary>
 		/// Bankjárulék
 		/// </summary>
-		[Column("BankKod")                           ,   Null ] public string   BankKod                  { get; set; } // varchar(7)
+		[Column("BankKod")                           ,Nullable] public string   BankKod                  { get; set; } // varchar(7)
 		/// <summary>
 		/// Pénztárkód (Csekkszám az addigi Kivatban)
 		/// </summary>
-		[Column("Penztarkod")                        ,   Null ] public int?     Penztarkod               { get; set; } // int
+		[Column("Penztarkod")                        ,Nullable] public int?     Penztarkod               { get; set; } // int
 		/// <summary>
 		/// Pénztár változás dátuma (beszervezés dátuma restore kódokban eltűnt)
 		/// </summary>
-		[Column("PenztarDatum")                      ,   Null ] public DateTime? PenztarDatum             { get; set; } // datetime
+		[Column("PenztarDatum")                      ,Nullable] public DateTime? PenztarDatum             { get; set; } // datetime
 		/// <summary>
 		/// Mérőhely irányítószáma
 		/// </summary>
-		[Column("MunkIranyitoszam")                  ,   Null ] public string   MunkIranyitoszam         { get; set; } // char(10)
+		[Column("MunkIranyitoszam")                  ,Nullable] public string   MunkIranyitoszam         { get; set; } // char(10)
 		/// <summary>
 		/// Mérőhely helység
 		/// </summary>
-		[Column("MunkHelyseg")                       ,   Null ] public string   MunkHelyseg              { get; set; } // varchar(20)
+		[Column("MunkHelyseg")                       ,Nullable] public string   MunkHelyseg              { get; set; } // varchar(20)
 		/// <summary>
 		/// Mérőhely település
 		/// </summary>
-		[Column("MunkUtca")                          ,   Null ] public string   MunkUtca                 { get; set; } // varchar(30)
+		[Column("MunkUtca")                          ,Nullable] public string   MunkUtca                 { get; set; } // varchar(30)
 		/// <summary>
 		/// Mérőhely utca típusa
 		/// </summary>
-		[Column("MunkUtcaJellege")                   ,   Null ] public string   MunkUtcaJellege          { get; set; } // varchar(20)
+		[Column("MunkUtcaJellege")                   ,Nullable] public string   MunkUtcaJellege          { get; set; } // varchar(20)
 		/// <summary>
 		/// Mérőhely házszám
 		/// </summary>
-		[Column("MunkHazszam")                       ,   Null ] public string   MunkHazszam              { get; set; } // varchar(20)
+		[Column("MunkHazszam")                       ,Nullable] public string   MunkHazszam              { get; set; } // varchar(20)
 		/// <summary>
 		/// Mérőhely épület
 		/// </summary>
-		[Column("MunkEpulet")                        ,   Null ] public string   MunkEpulet               { get; set; } // varchar(20)
+		[Column("MunkEpulet")                        ,Nullable] public string   MunkEpulet               { get; set; } // varchar(20)
 		/// <summary>
 		/// Mérőhely lépcsőház
 		/// </summary>
-		[Column("MunkLepcsohaz")                     ,   Null ] public string   MunkLepcsohaz            { get; set; } // varchar(20)
+		[Column("MunkLepcsohaz")                     ,Nullable] public string   MunkLepcsohaz            { get; set; } // varchar(20)
 		/// <summary>
 		/// Mérőhely emelet
 		/// </summary>
-		[Column("MunkEmelet")                        ,   Null ] public string   MunkEmelet               { get; set; } // varchar(20)
+		[Column("MunkEmelet")                        ,Nullable] public string   MunkEmelet               { get; set; } // varchar(20)
 		/// <summary>
 		/// Mérőhely ajtó
 		/// </summary>
-		[Column("MunkAjto")                          ,   Null ] public string   MunkAjto                 { get; set; } // varchar(20)
+		[Column("MunkAjto")                          ,Nullable] public string   MunkAjto                 { get; set; } // varchar(20)
 		/// <summary>
 		/// Munkaidő a munkahelyen (értékek 5, 6,8, 17, 25, 30)
 		/// </summary>
-		[Column("HetiMunkaora")                      ,   Null ] public int?     HetiMunkaora             { get; set; } // int
+		[Column("HetiMunkaora")                      ,Nullable] public int?     HetiMunkaora             { get; set; } // int
 		/// <summary>
 		/// Munkaidő a munkahelyen dátuma
 		/// </summary>
-		[Column("HetiMunkaoraValtozasDatum")         ,   Null ] public DateTime? HetiMunkaoraValtozasDatum { get; set; } // datetime
+		[Column("HetiMunkaoraValtozasDatum")         ,Nullable] public DateTime? HetiMunkaoraValtozasDatum { get; set; } // datetime
 		/// <summary>
 		/// Műszakok kód (Törzsadat/Egyéb/Műszakok)
 		/// </summary>
-		[Column("MuszakokKod")                       ,   Null ] public short?   MuszakokKod              { get; set; } // smallint
+		[Column("MuszakokKod")                       ,Nullable] public short?   MuszakokKod              { get; set; } // smallint
 		/// <summary>
 		/// A műszakoktól számított változás időpontja
 		/// </summary>
-		[Column("MuszakokDatum")                     ,   Null ] public DateTime? MuszakokDatum            { get; set; } // datetime
+		[Column("MuszakokDatum")                     ,Nullable] public DateTime? MuszakokDatum            { get; set; } // datetime
 		/// <summary>
 		/// Záró munkaidő kezdetének éve
 		/// </summary>
-		[Column("OKKezdetEv")                        ,   Null ] public short?   OKKezdetEv               { get; set; } // smallint
+		[Column("OKKezdetEv")                        ,Nullable] public short?   OKKezdetEv               { get; set; } // smallint
 		/// <summary>
 		/// Záró munkaidő kezdete
 		/// </summary>
-		[Column("OKKezdet")                          ,   Null ] public short?   OKKezdet                 { get; set; } // smallint
+		[Column("OKKezdet")                          ,Nullable] public short?   OKKezdet                 { get; set; } // smallint
 		/// <summary>
 		/// Záró munkaidő kezdetének hónapja
 		/// </summary>
-		[Column("OKHonap")                           ,   Null ] public short?   OKHonap                  { get; set; } // smallint
+		[Column("OKHonap")                           ,Nullable] public short?   OKHonap                  { get; set; } // smallint
 		/// <summary>
 		/// Záró munkaidő aktuális kerete
 		/// </summary>
-		[Column("OKTOraKeret")                       ,   Null ] public decimal? OKTOraKeret              { get; set; } // decimal(19,2)
+		[Column("OKTOraKeret")                       ,Nullable] public decimal? OKTOraKeret              { get; set; } // decimal(19,2)
 		/// <summary>
 		/// Kód
 		/// </summary>
-		[Column("Nyelvazonosito")                    ,   Null ] public int?     Nyelvazonosito           { get; set; } // int
+		[Column("Nyelvazonosito")                    ,Nullable] public int?     Nyelvazonosito           { get; set; } // int
 		/// <summary>
 		/// Külső azonosító kód
 		/// </summary>
-		[Column("KulsoAzonositoKod")                 ,   Null ] public string   KulsoAzonositoKod        { get; set; } // varchar(3)
+		[Column("KulsoAzonositoKod")                 ,Nullable] public string   KulsoAzonositoKod        { get; set; } // varchar(3)
 		/// <summary>
 		/// Azonosító
 		/// </summary>
-		[Column("Azonosito")                         ,   Null ] public string   Azonosito                { get; set; } // varchar(13)
+		[Column("Azonosito")                         ,Nullable] public string   Azonosito                { get; set; } // varchar(13)
 		/// <summary>
 		/// Feldolgozás dátuma
 		/// </summary>
-		[Column("Feldolgozas")                       ,   Null ] public DateTime? Feldolgozas              { get; set; } // datetime
+		[Column("Feldolgozas")                       ,Nullable] public DateTime? Feldolgozas              { get; set; } // datetime
 		/// <summary>
 		/// Values longer than the varchar(150) column are rejected by the database, so trim longer
 		/// result text before saving.
 		/// </summary>
-		[Column("Eredmeny")                          ,   Null ] public string   Eredmeny                 { get; set; } // varchar(150)
+		[Column("Eredmeny")                          ,Nullable] public string   Eredmeny                 { get; set; } // varchar(150)
 		/// <summary>
 		/// Id is the only primary key and the database generates it, so linq2db leaves it out of
 		/// inserts. Adoazonositojel and TAJszam are not keys, so this mapping does not make them
@@ -409,6 +409,6 @@ namespace Db.Model.PelriVex
 		/// This date belongs with NyugdijasStatuszKod. linq2db maps columns by name, not by
 		/// position in the class, so its place at the end has no effect.
 		/// </summary>
-		[Column("NyugdijasStatuszDatum")             ,   Null ] public DateTime? NyugdijasStatuszDatum    { get; set; } // datetime
+		[Column("NyugdijasStatuszDatum")             ,Nullable] public DateTime? NyugdijasStatuszDatum    { get; set; } // datetime
 	}
 }

@@ -6,7 +6,7 @@ namespace Db.Model.PelriVex
     /// Column names are given explicitly because the view uses snake_case. Kod is the only nullable
     /// column and may be null for some rows.
     /// </summary>
-    [Table("dbo", "v_SzamfejtFoglKedvezmenyJogv", IsView = true)]
+    [Table("v_SzamfejtFoglKedvezmenyJogv", Schema = "dbo", IsView = true)]
     public class VSzamfejtFoglKedvezmenyJogv
     {
         [Column, NotNull] public string Egyedijel                   { get; set; }

@@ -7,7 +7,7 @@ namespace Db.Model.PelriVex
     /// rows but cannot target a single row for update or delete. Each row carries a site address
     /// and a separate mailing address (the TelephelyLev columns).
     /// </summary>
-    [Table("dbo", "vs_penztar", IsView = true)]
+    [Table("vs_penztar", Schema = "dbo", IsView = true)]
     public class VsPenztar
     {
         [Column,NotNull] public string      Megnevezes                { get; set; }

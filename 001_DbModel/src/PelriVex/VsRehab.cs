@@ -7,7 +7,7 @@ namespace Db.Model.PelriVex
     /// Read-only mapping of vs_Rehab; the int? code columns take their values from the vs_Rehab_*
     /// lists keyed by szid.
     /// </summary>
-    [Table("dbo", "vs_Rehab", IsView = true)]
+    [Table("vs_Rehab", Schema = "dbo", IsView = true)]
     public class VsRehab
     {
         /// <summary>

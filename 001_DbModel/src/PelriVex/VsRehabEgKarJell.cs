@@ -5,7 +5,7 @@ namespace Db.Model.PelriVex
     /// <summary>
     /// Code list keyed by szid, matching VsRehab.EgKarJell.
     /// </summary>
-    [Table("dbo", "vs_Rehab_EgKarJell", IsView = true)]
+    [Table("vs_Rehab_EgKarJell", Schema = "dbo", IsView = true)]
     public class VsRehabEgKarJell
     {
         [Column("szid"), NotNull] public int Szid { get; set; }

@@ -5,7 +5,7 @@ namespace Db.Model.PelriVex
     /// <summary>
     /// Code list keyed by szid, matching VsRehab.FogyTamJogcim.
     /// </summary>
-    [Table("dbo", "vs_Rehab_FogyTamJogcim", IsView = true)]
+    [Table("vs_Rehab_FogyTamJogcim", Schema = "dbo", IsView = true)]
     public class VsRehabFogyTamJogcim
     {
         [Column("szid"), NotNull] public int Szid { get; set; }

@@ -5,7 +5,7 @@ namespace Db.Model.PelriVex
     /// <summary>
     /// Code list keyed by szid, matching VsRehab.KomplexMinKat.
     /// </summary>
-    [Table("dbo", "vs_Rehab_KomplexMinKat", IsView = true)]
+    [Table("vs_Rehab_KomplexMinKat", Schema = "dbo", IsView = true)]
     public class VsRehabKomplexMinKat
     {
         [Column("szid"), NotNull] public int Szid { get; set; }

@@ -5,7 +5,7 @@ namespace Db.Model.PelriVex
     /// <summary>
     /// Code list keyed by szid, matching VsRehab.KomplexMinNemVettResztEllatasbanReszesul.
     /// </summary>
-    [Table("dbo", "vs_Rehab_KomplexMinNemVettResztEllatasbanReszesul", IsView = true)]
+    [Table("vs_Rehab_KomplexMinNemVettResztEllatasbanReszesul", Schema = "dbo", IsView = true)]
     public class VsRehabKomplexMinNemVettResztEllatasbanReszesul
     {
         [Column("szid"), NotNull] public int Szid { get; set; }

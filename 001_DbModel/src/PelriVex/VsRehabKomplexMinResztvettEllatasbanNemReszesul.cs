@@ -5,7 +5,7 @@ namespace Db.Model.PelriVex
     /// <summary>
     /// Code list keyed by szid, matching VsRehab.KomplexMinResztvettEllatasbanNemReszesul.
     /// </summary>
-    [Table("dbo", "vs_Rehab_KomplexMinResztvettEllatasbanNemReszesul", IsView = true)]
+    [Table("vs_Rehab_KomplexMinResztvettEllatasbanNemReszesul", Schema = "dbo", IsView = true)]
     public class VsRehabKomplexMinResztvettEllatasbanNemReszesul
     {
         [Column("szid"), NotNull] public int Szid { get; set; }

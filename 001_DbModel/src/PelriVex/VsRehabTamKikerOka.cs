@@ -5,7 +5,7 @@ namespace Db.Model.PelriVex
     /// <summary>
     /// Code list keyed by szid, matching VsRehab.TamKikerOka.
     /// </summary>
-    [Table("dbo", "vs_Rehab_TamKikerOka", IsView = true)]
+    [Table("vs_Rehab_TamKikerOka", Schema = "dbo", IsView = true)]
     public class VsRehabTamKikerOka
     {
         [Column("szid"), NotNull] public int Szid { get; set; }

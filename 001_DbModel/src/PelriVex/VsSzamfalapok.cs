@@ -6,7 +6,7 @@ namespace Db.Model.PelriVex
     /// Both key columns here are nullable strings, unlike the int keys in vs_szervezet and
     /// vs_penztar, so joins need a conversion and null handling.
     /// </summary>
-    [Table("dbo", "vs_szamfalapok", IsView = true)]
+    [Table("vs_szamfalapok", Schema = "dbo", IsView = true)]
     public class VsSzamfalapok
     {
         [Column,NotNull] public string Megnevezes { get; set; }

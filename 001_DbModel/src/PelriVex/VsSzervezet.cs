@@ -2,7 +2,7 @@ using LinqToDB.Mapping;
 
 namespace Db.Model.PelriVex
 {
-    [Table("dbo", "vs_szervezet", IsView = true)]
+    [Table("vs_szervezet", Schema = "dbo", IsView = true)]
     public class VsSzervezet
     {
         /// <summary>

@@ -5,7 +5,7 @@ namespace Db.Model.PelriVex
     /// <summary>
     /// TBkod is a short, so comparisons against integer codes must widen the value.
     /// </summary>
-    [Table("dbo", "vs_SzuletesiOrszag", IsView = true)]
+    [Table("vs_SzuletesiOrszag", Schema = "dbo", IsView = true)]
     public class VsSzuletesiOrszag
     {
         [Column, NotNull] public string Allampolg   { get; set; }

@@ -6,7 +6,7 @@ namespace Db.Model.PelriVex
     /// Maps a JTKod to two codes; all three columns are NotNull strings, so the view must never
     /// return a NULL in them.
     /// </summary>
-    [Table("dbo", "vs_TappenzJovedelemJogcim", IsView = true)]
+    [Table("vs_TappenzJovedelemJogcim", Schema = "dbo", IsView = true)]
     public class VsTappenzJovedelemJogcim
     {
         [Column, NotNull] public string JTKod       { get; set; }

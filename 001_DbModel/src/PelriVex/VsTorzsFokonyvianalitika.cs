@@ -7,7 +7,7 @@ namespace Db.Model.PelriVex
     /// Keyed by Egyedijel and Datum together, so several rows may exist per employee. The explicit
     /// column name keeps the lowercase spelling faMegnevezes.
     /// </summary>
-    [Table("dbo", "vs_TorzsFokonyvianalitika", IsView = true)]
+    [Table("vs_TorzsFokonyvianalitika", Schema = "dbo", IsView = true)]
     public class VsTorzsFokonyvianalitika
     {
         [Column,NotNull] public string      Egyedijel    { get; set; }

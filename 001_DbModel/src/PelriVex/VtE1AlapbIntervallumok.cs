@@ -7,7 +7,7 @@ namespace Db.Model.PelriVex
     /// Dated base-pay history. A null KezdoDatum or VegeDatum reads as an open start or end, so any
     /// overlap test must handle null bounds.
     /// </summary>
-    [Table("dbo", "vt__E1_AlapbIntervallumok", IsView = true)]
+    [Table("vt__E1_AlapbIntervallumok", Schema = "dbo", IsView = true)]
     public class VtE1AlapbIntervallumok
     {
         [Column,NotNull] public string Egyedijel { get; set; }

@@ -6,7 +6,7 @@ namespace Db.Model.PelriVex
     /// <summary>
     /// Dated position history with the same nullable bounds as the other E1 interval views.
     /// </summary>
-    [Table("dbo", "vt__E1_BeosztasIntervallumok", IsView = true)]
+    [Table("vt__E1_BeosztasIntervallumok", Schema = "dbo", IsView = true)]
     public class VtE1BeosztasIntervallumok
     {
         [Column,NotNull] public string Egyedijel { get; set; }

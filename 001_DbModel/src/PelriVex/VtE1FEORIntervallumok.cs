@@ -6,7 +6,7 @@ namespace Db.Model.PelriVex
     /// <summary>
     /// Occupation-code history. FEORKod is a short, not a string.
     /// </summary>
-    [Table("dbo", "vt__E1_FEORIntervallumok", IsView = true)]
+    [Table("vt__E1_FEORIntervallumok", Schema = "dbo", IsView = true)]
     public class VtE1FEORIntervallumok
     {
         [Column,NotNull] public string Egyedijel { get; set; }

@@ -6,7 +6,7 @@ namespace Db.Model.PelriVex
     /// <summary>
     /// Weekly-hours history. HetiMunkaora is a decimal, so fractional hours are kept.
     /// </summary>
-    [Table("dbo", "vt__E1_HetiMunkaoraIntervallumok", IsView = true)]
+    [Table("vt__E1_HetiMunkaoraIntervallumok", Schema = "dbo", IsView = true)]
     public class VtE1HetiMunkaoraIntervallumok
     {
         [Column,NotNull] public string Egyedijel { get; set; }

@@ -6,7 +6,7 @@ namespace Db.Model.PelriVex
     /// <summary>
     /// Dated job-role history with the same nullable bounds as the other E1 interval views.
     /// </summary>
-    [Table("dbo", "vt__E1_MkorIntervallumok", IsView = true)]
+    [Table("vt__E1_MkorIntervallumok", Schema = "dbo", IsView = true)]
     public class VtE1MkorIntervallumok
     {
         [Column,NotNull] public string Egyedijel { get; set; }

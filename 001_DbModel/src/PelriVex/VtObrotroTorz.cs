@@ -7,7 +7,7 @@ namespace Db.Model.PelriVex
     /// The class name lacks the final "s" of the view name. Properties keep the accented column
     /// names, and multi-word columns are mapped explicitly because of their spaces.
     /// </summary>
-    [Table("dbo", "vt_ObrotroTorzs", IsView = true)]
+    [Table("vt_ObrotroTorzs", Schema = "dbo", IsView = true)]
     public class VtObrotroTorz
     {
         /// <summary>
