@@ -64,6 +64,9 @@ namespace Backend.Tests
 			foreach (var c in descriptor.Columns.Where(c => !c.IsIdentity && !c.SkipOnInsert))
 				c.MemberAccessor.SetValue(row, SampleValue(c.MemberType));
 			db.Insert(row);
+			// The server fills the non-null columns linq2db never writes; the stand-in does it here.
+			foreach (var c in descriptor.Columns.Where(c => c.SkipOnInsert && !c.CanBeNull && !c.IsIdentity))
+				db.Execute($"UPDATE [{name}] SET [{c.ColumnName}] = @v", new DataParameter("v", SampleValue(c.MemberType)));
 
 			var read = ((IQueryable<T>)tableProperty.GetValue(db)).ToList();
 			Assert.True(read.Count == 1, $"{name}: {read.Count} rows read");
