@@ -1,7 +1,6 @@
 namespace Db.Model.Ceg
 {
     using System;
-    using System.Diagnostics.CodeAnalysis;
     using LinqToDB;
     using LinqToDB.Mapping;
 

@@ -6,7 +6,55 @@ using LinqToDB;
 using LinqToDB.Configuration;
 using LinqToDB.Mapping;
 using LinqToDB.Data;
-using LinqToDB.SqlProvider;
+using Syn_k0_s_Bertip = Db.Model.Kozos.SBertip;
+using Syn_k0_s_config = Db.Model.Kozos.SConfig;
+using Syn_k0_s_foglkedvezmeny_tipus = Db.Model.Kozos.SFoglkedvezmenyTipu;
+using Syn_k0_s_foglkedvezmeny_tipus_kidegenfelirat = Db.Model.Kozos.SFoglkedvezmenyTipusKidegenfelirat;
+using Syn_k0_s_funkciok = Db.Model.Kozos.SFunkciok;
+using Syn_k0_s_Iranyitoszamok = Db.Model.Kozos.SIranyitoszamok;
+using Syn_k0_s_IskolaiVegzettsegSzintje = Db.Model.Kozos.SIskolaiVegzettsegSzintje;
+using Syn_k0_s_jelentavol = Db.Model.Kozos.SJelenTavol;
+using Syn_k0_s_MAKOperationType = Db.Model.Kozos.SMAKOperationType;
+using Syn_k0_s_MAKBenefitPlanType = Db.Model.Kozos.SMAKBenefitPlanType;
+using Syn_k0_s_MAKCodeforNoEarnings = Db.Model.Kozos.SMAKCodeforNoEarnings;
+using Syn_k0_s_MAKCalcRule = Db.Model.Kozos.SMAKCalcRule;
+using Syn_k0_s_MAKBenefitPercent = Db.Model.Kozos.SMAKBenefitPercent;
+using Syn_k0_s_MAKEmployment = Db.Model.Kozos.SMAKEmployment;
+using Syn_k0_s_MAKAccSickpayType = Db.Model.Kozos.SMAKAccSickpayType;
+using Syn_k0_s_MAKType = Db.Model.Kozos.SMAKType;
+using Syn_k0_s_MAKEntitlement = Db.Model.Kozos.SMAKEntitlement;
+using Syn_k0_s_jogcimhalmaz = Db.Model.Kozos.SJogcimhalmaz;
+using Syn_k0_s_jogviszonyok = Db.Model.Kozos.SJogviszonyok;
+using Syn_k0_s_kedvmeny = Db.Model.Kozos.SKedvmeny;
+using Syn_k0_s_KIdegenFelirat = Db.Model.Kozos.SKIdegenFelirat;
+using Syn_k0_s_KozteruletJellege = Db.Model.Kozos.SKozteruletJellege;
+using Syn_k0_s_KTablaKulsoAzonosito = Db.Model.Kozos.SKTablaKulsoAzonosito;
+using Syn_k0_s_MunkaszerzodesTipusa = Db.Model.Kozos.SMunkaszerzodesTipusa;
+using Syn_k0_s_MunkaviszonyMegszunesenekEsete = Db.Model.Kozos.SMunkaviszonyMegszunesenekEsete;
+using Syn_k0_s_nem = Db.Model.Kozos.SNem;
+using Syn_k0_s_nyomtatvanymezo = Db.Model.Kozos.SNyomtatvanymezo;
+using Syn_k0_s_PrgEgyjovedHNev = Db.Model.Kozos.SPrgEgyjovedHNev;
+using Syn_k0_s_PrgJogviszonyHNev = Db.Model.Kozos.SPrgJogviszonyHNev;
+using Syn_k0_s_PrgJTKodHNev = Db.Model.Kozos.SPrgJTKodHNev;
+using Syn_k0_s_PrgKilepesModjaHNev = Db.Model.Kozos.SPrgKilepesModjaHNev;
+using Syn_k0_s_Tabla = Db.Model.Kozos.STabla;
+using Syn_k0_s_TappenzJelenTavol = Db.Model.Kozos.STappenzJelenTavol;
+using Syn_k0_s_TelepulesekSzamjele = Db.Model.Kozos.STelepulesekSzamjele;
+using Syn_k0_s_UtalasBank = Db.Model.Kozos.SUtalasBank;
+using Syn_k0_t_hostuser = Db.Model.Kozos.THostuser;
+using Syn_k0_t_password = Db.Model.Kozos.TPassword;
+using Syn_k0_vs_BerstatisztikaMezoFeliratok = Db.Model.Kozos.VsBerStatisztikaMezoFeliratok;
+using Syn_k1_s_specialmenuconditiongroups = Db.Model.Kozos.SSpecialmenuconditiongroup;
+using Syn_k1_s_specialmenuconditions = Db.Model.Kozos.SSpecialmenucondition;
+using Syn_Kozos_s_Listafeliratok = Db.Model.Kozos.SListaFeliratok;
+using Syn_Kozos_t_cegek = Db.Model.Kozos.TCegek;
+using k0_s_AdatszolgaltatasFajtak = Db.Model.Kozos.SAdatszolgaltatasFajtak;
+using k0_s_AdatszolgaltatasTipusok = Db.Model.Kozos.SAdatszolgaltatasTipusok;
+using k0_s_APJIG = Db.Model.Kozos.SApjig;
+using k0_s_Erdekeltsegek = Db.Model.Kozos.SErdekeltsegek;
+using k0_s_Jogviszonyok = Db.Model.Kozos.SJogviszonyok;
+using k0_s_TEAOR = Db.Model.Kozos.STeaor;
+using Syn_k0_s_UdvSzoveg = Db.Model.Kozos.SUdvSzoveg;
 
 namespace Db.Model.Ceg
 {
@@ -619,7 +667,7 @@ namespace Db.Model.Ceg
 		/// Takes prebuilt options, such as a provider and connection string, instead of a named
 		/// configuration.
 		/// </summary>
-		public Ceg(LinqToDBConnectionOptions options)
+		public Ceg(DataOptions options)
 			: base(options)
 		{
 		}
@@ -627,8 +675,8 @@ namespace Db.Model.Ceg
 		/// <summary>
 		/// The generic form lets dependency injection register options for this context type alone.
 		/// </summary>
-		public Ceg(LinqToDBConnectionOptions<Ceg> options)
-			: base(options)
+		public Ceg(DataOptions<Ceg> options)
+			: base(options.Options)
 		{
 		}
 
@@ -771,82 +819,81 @@ namespace Db.Model.Ceg
 		#region Synonyms
 
 		/// <summary>
-		/// Synonyms have no mapped table, so each one is read through raw SQL. The select * columns
-		/// are matched to the properties of the result type by name. A column renamed in the
-		/// database leaves the matching property unset and raises no error.
+		/// Each synonym is read through the Kozos class its type name stands for (the using aliases
+		/// above), with the table name set to the synonym's object; the mapped columns are selected
+		/// by name, so a column renamed in the database fails the query.
 		/// </summary>
-		public ITable<Syn_k0_s_Bertip> Syn_k0_s_Bertip                              { get { return (ITable<Syn_k0_s_Bertip>)this.FromSql<Syn_k0_s_Bertip>("select * from k0_s_Bertip"); } }
+		public ITable<Syn_k0_s_Bertip> Syn_k0_s_Bertip                              { get { return this.GetTable<Syn_k0_s_Bertip>().TableName("k0_s_Bertip"); } }
 		/// <summary>
-		/// The object name in the SQL text is unqualified, so it resolves against the connection's
-		/// default schema.
+		/// The object name takes the schema of the Kozos class (dbo), so it names dbo.k0_s_config.
 		/// </summary>
-		public ITable<Syn_k0_s_config> Syn_k0_s_config                              { get { return (ITable<Syn_k0_s_config>)this.FromSql<Syn_k0_s_config>("select * from k0_s_config"); } }
-		public ITable<Syn_k0_s_foglkedvezmeny_tipus> Syn_k0_s_foglkedvezmeny_tipus  { get { return (ITable<Syn_k0_s_foglkedvezmeny_tipus>)this.FromSql<Syn_k0_s_foglkedvezmeny_tipus>("select * from k0_s_foglkedvezmeny_tipus"); } }
-		public ITable<Syn_k0_s_foglkedvezmeny_tipus_kidegenfelirat> Syn_k0_s_foglkedvezmeny_tipus_kidegenfelirat { get { return (ITable<Syn_k0_s_foglkedvezmeny_tipus_kidegenfelirat>)this.FromSql<Syn_k0_s_foglkedvezmeny_tipus_kidegenfelirat>("select * from k0_s_foglkedvezmeny_tipus_kidegenfelirat"); } }
-		public ITable<Syn_k0_s_funkciok> Syn_k0_s_funkciok                          { get { return (ITable<Syn_k0_s_funkciok>)this.FromSql<Syn_k0_s_funkciok>("select * from k0_s_funkciok"); } }
-		public ITable<Syn_k0_s_Iranyitoszamok> Syn_k0_s_Iranyitoszamok              { get { return (ITable<Syn_k0_s_Iranyitoszamok>)this.FromSql<Syn_k0_s_Iranyitoszamok>("select * from k0_s_Iranyitoszamok"); } }
-		public ITable<Syn_k0_s_IskolaiVegzettsegSzintje> Syn_k0_s_IskolaiVegzettsegSzintje { get { return (ITable<Syn_k0_s_IskolaiVegzettsegSzintje>)this.FromSql<Syn_k0_s_IskolaiVegzettsegSzintje>("select * from k0_s_IskolaiVegzettsegSzintje"); } }
-		public ITable<Syn_k0_s_jelentavol> Syn_k0_s_jelentavol                      { get { return (ITable<Syn_k0_s_jelentavol>)this.FromSql<Syn_k0_s_jelentavol>("select * from k0_s_jelentavol"); } }
-		public ITable<Syn_k0_s_MAKOperationType> Syn_k0_s_MAKOperationType          { get { return (ITable<Syn_k0_s_MAKOperationType>)this.FromSql<Syn_k0_s_MAKOperationType>("select * from k0_s_MAKOperationType"); } }
-		public ITable<Syn_k0_s_MAKBenefitPlanType> Syn_k0_s_MAKBenefitPlanType      { get { return (ITable<Syn_k0_s_MAKBenefitPlanType>)this.FromSql<Syn_k0_s_MAKBenefitPlanType>("select * from k0_s_MAKBenefitPlanType"); } }
-		public ITable<Syn_k0_s_MAKCodeforNoEarnings> Syn_k0_s_MAKCodeforNoEarnings  { get { return (ITable<Syn_k0_s_MAKCodeforNoEarnings>)this.FromSql<Syn_k0_s_MAKCodeforNoEarnings>("select * from k0_s_MAKCodeforNoEarnings"); } }
-		public ITable<Syn_k0_s_MAKCalcRule> Syn_k0_s_MAKCalcRule                    { get { return (ITable<Syn_k0_s_MAKCalcRule>)this.FromSql<Syn_k0_s_MAKCalcRule>("select * from k0_s_MAKCalcRule"); } }
-		public ITable<Syn_k0_s_MAKBenefitPercent> Syn_k0_s_MAKBenefitPercent        { get { return (ITable<Syn_k0_s_MAKBenefitPercent>)this.FromSql<Syn_k0_s_MAKBenefitPercent>("select * from k0_s_MAKBenefitPercent"); } }
-		public ITable<Syn_k0_s_MAKEmployment> Syn_k0_s_MAKEmployment                { get { return (ITable<Syn_k0_s_MAKEmployment>)this.FromSql<Syn_k0_s_MAKEmployment>("select * from k0_s_MAKEmployment"); } }
+		public ITable<Syn_k0_s_config> Syn_k0_s_config                              { get { return this.GetTable<Syn_k0_s_config>().TableName("k0_s_config"); } }
+		public ITable<Syn_k0_s_foglkedvezmeny_tipus> Syn_k0_s_foglkedvezmeny_tipus  { get { return this.GetTable<Syn_k0_s_foglkedvezmeny_tipus>().TableName("k0_s_foglkedvezmeny_tipus"); } }
+		public ITable<Syn_k0_s_foglkedvezmeny_tipus_kidegenfelirat> Syn_k0_s_foglkedvezmeny_tipus_kidegenfelirat { get { return this.GetTable<Syn_k0_s_foglkedvezmeny_tipus_kidegenfelirat>().TableName("k0_s_foglkedvezmeny_tipus_kidegenfelirat"); } }
+		public ITable<Syn_k0_s_funkciok> Syn_k0_s_funkciok                          { get { return this.GetTable<Syn_k0_s_funkciok>().TableName("k0_s_funkciok"); } }
+		public ITable<Syn_k0_s_Iranyitoszamok> Syn_k0_s_Iranyitoszamok              { get { return this.GetTable<Syn_k0_s_Iranyitoszamok>().TableName("k0_s_Iranyitoszamok"); } }
+		public ITable<Syn_k0_s_IskolaiVegzettsegSzintje> Syn_k0_s_IskolaiVegzettsegSzintje { get { return this.GetTable<Syn_k0_s_IskolaiVegzettsegSzintje>().TableName("k0_s_IskolaiVegzettsegSzintje"); } }
+		public ITable<Syn_k0_s_jelentavol> Syn_k0_s_jelentavol                      { get { return this.GetTable<Syn_k0_s_jelentavol>().TableName("k0_s_jelentavol"); } }
+		public ITable<Syn_k0_s_MAKOperationType> Syn_k0_s_MAKOperationType          { get { return this.GetTable<Syn_k0_s_MAKOperationType>().TableName("k0_s_MAKOperationType"); } }
+		public ITable<Syn_k0_s_MAKBenefitPlanType> Syn_k0_s_MAKBenefitPlanType      { get { return this.GetTable<Syn_k0_s_MAKBenefitPlanType>().TableName("k0_s_MAKBenefitPlanType"); } }
+		public ITable<Syn_k0_s_MAKCodeforNoEarnings> Syn_k0_s_MAKCodeforNoEarnings  { get { return this.GetTable<Syn_k0_s_MAKCodeforNoEarnings>().TableName("k0_s_MAKCodeforNoEarnings"); } }
+		public ITable<Syn_k0_s_MAKCalcRule> Syn_k0_s_MAKCalcRule                    { get { return this.GetTable<Syn_k0_s_MAKCalcRule>().TableName("k0_s_MAKCalcRule"); } }
+		public ITable<Syn_k0_s_MAKBenefitPercent> Syn_k0_s_MAKBenefitPercent        { get { return this.GetTable<Syn_k0_s_MAKBenefitPercent>().TableName("k0_s_MAKBenefitPercent"); } }
+		public ITable<Syn_k0_s_MAKEmployment> Syn_k0_s_MAKEmployment                { get { return this.GetTable<Syn_k0_s_MAKEmployment>().TableName("k0_s_MAKEmployment"); } }
 		/// <summary>
 		/// The property name leaves out an underscore that the type has, so search for it by its
 		/// property name.
 		/// </summary>
-		public ITable<Syn_k0_s_MAKAccSickpayType> Syn_k0_sMAKAccSickpayType         { get { return (ITable<Syn_k0_s_MAKAccSickpayType>)this.FromSql<Syn_k0_s_MAKAccSickpayType>("select * from k0_s_MAKAccSickpayType"); } }
+		public ITable<Syn_k0_s_MAKAccSickpayType> Syn_k0_sMAKAccSickpayType         { get { return this.GetTable<Syn_k0_s_MAKAccSickpayType>().TableName("k0_s_MAKAccSickpayType"); } }
 		/// <summary>
 		/// The property name ends in a trailing e that the type name does not have, so search for
 		/// it by its property name.
 		/// </summary>
-		public ITable<Syn_k0_s_MAKType> Syn_k0_s_MAKTypee                           { get { return (ITable<Syn_k0_s_MAKType>)this.FromSql<Syn_k0_s_MAKType>("select * from k0_s_MAKType"); } }
-		public ITable<Syn_k0_s_MAKEntitlement> Syn_k0_s_MAKEntitlemente             { get { return (ITable<Syn_k0_s_MAKEntitlement>)this.FromSql<Syn_k0_s_MAKEntitlement>("select * from k0_s_MAKEntitlement"); } }
-		public ITable<Syn_k0_s_jogcimhalmaz> Syn_k0_s_jogcimhalmaz                  { get { return (ITable<Syn_k0_s_jogcimhalmaz>)this.FromSql<Syn_k0_s_jogcimhalmaz>("select * from k0_s_jogcimhalmaz"); } }
-		public ITable<Syn_k0_s_jogviszonyok> Syn_k0_s_jogviszonyok                  { get { return (ITable<Syn_k0_s_jogviszonyok>)this.FromSql<Syn_k0_s_jogviszonyok>("select * from k0_s_jogviszonyok"); } }
-		public ITable<Syn_k0_s_kedvmeny> Syn_k0_s_kedvmeny                          { get { return (ITable<Syn_k0_s_kedvmeny>)this.FromSql<Syn_k0_s_kedvmeny>("select * from k0_s_kedvmeny"); } }
-		public ITable<Syn_k0_s_KIdegenFelirat> Syn_k0_s_KIdegenFelirat              { get { return (ITable<Syn_k0_s_KIdegenFelirat>)this.FromSql<Syn_k0_s_KIdegenFelirat>("select * from k0_s_KIdegenFelirat"); } }
-		public ITable<Syn_k0_s_KozteruletJellege> Syn_k0_s_KozteruletJellege        { get { return (ITable<Syn_k0_s_KozteruletJellege>)this.FromSql<Syn_k0_s_KozteruletJellege>("select * from k0_s_KozteruletJellege"); } }
-		public ITable<Syn_k0_s_KTablaKulsoAzonosito> Syn_k0_s_KTablaKulsoAzonosito  { get { return (ITable<Syn_k0_s_KTablaKulsoAzonosito>)this.FromSql<Syn_k0_s_KTablaKulsoAzonosito>("select * from k0_s_KTablaKulsoAzonosito"); } }
-		public ITable<Syn_k0_s_MunkaszerzodesTipusa> Syn_k0_s_MunkaszerzodesTipusa  { get { return (ITable<Syn_k0_s_MunkaszerzodesTipusa>)this.FromSql<Syn_k0_s_MunkaszerzodesTipusa>("select * from k0_s_MunkaszerzodesTipusa"); } }
-		public ITable<Syn_k0_s_MunkaviszonyMegszunesenekEsete> Syn_k0_s_MunkaviszonyMegszunesenekEsete { get { return (ITable<Syn_k0_s_MunkaviszonyMegszunesenekEsete>)this.FromSql<Syn_k0_s_MunkaviszonyMegszunesenekEsete>("select * from k0_s_MunkaviszonyMegszunesenekEsete"); } }
-		public ITable<Syn_k0_s_nem> Syn_k0_s_nem                                    { get { return (ITable<Syn_k0_s_nem>)this.FromSql<Syn_k0_s_nem>("select * from k0_s_nem"); } }
-		public ITable<Syn_k0_s_nyomtatvanymezo> Syn_k0_s_nyomtatvanymezo            { get { return (ITable<Syn_k0_s_nyomtatvanymezo>)this.FromSql<Syn_k0_s_nyomtatvanymezo>("select * from k0_s_nyomtatvanymezo"); } }
-		public ITable<Syn_k0_s_PrgEgyjovedHNev> Syn_k0_s_PrgEgyjovedHNev            { get { return (ITable<Syn_k0_s_PrgEgyjovedHNev>)this.FromSql<Syn_k0_s_PrgEgyjovedHNev>("select * from k0_s_PrgEgyjovedHNev"); } }
-		public ITable<Syn_k0_s_PrgJogviszonyHNev> Syn_k0_s_PrgJogviszonyHNev        { get { return (ITable<Syn_k0_s_PrgJogviszonyHNev>)this.FromSql<Syn_k0_s_PrgJogviszonyHNev>("select * from k0_s_PrgJogviszonyHNev"); } }
-		public ITable<Syn_k0_s_PrgJTKodHNev> Syn_k0_s_PrgJTKodHNev                  { get { return (ITable<Syn_k0_s_PrgJTKodHNev>)this.FromSql<Syn_k0_s_PrgJTKodHNev>("select * from k0_s_PrgJTKodHNev"); } }
-		public ITable<Syn_k0_s_PrgKilepesModjaHNev> Syn_k0_s_PrgKilepesModjaHNev    { get { return (ITable<Syn_k0_s_PrgKilepesModjaHNev>)this.FromSql<Syn_k0_s_PrgKilepesModjaHNev>("select * from k0_s_PrgKilepesModjaHNev"); } }
-		public ITable<Syn_k0_s_Tabla> Syn_k0_s_Tabla                                { get { return (ITable<Syn_k0_s_Tabla>)this.FromSql<Syn_k0_s_Tabla>("select * from k0_s_Tabla"); } }
-		public ITable<Syn_k0_s_TappenzJelenTavol> Syn_k0_s_TappenzJelenTavol        { get { return (ITable<Syn_k0_s_TappenzJelenTavol>)this.FromSql<Syn_k0_s_TappenzJelenTavol>("select * from k0_s_TappenzJelenTavol"); } }
-		public ITable<Syn_k0_s_TelepulesekSzamjele> Syn_k0_s_TelepulesekSzamjele    { get { return (ITable<Syn_k0_s_TelepulesekSzamjele>)this.FromSql<Syn_k0_s_TelepulesekSzamjele>("select * from k0_s_TelepulesekSzamjele"); } }
-		public ITable<Syn_k0_s_UtalasBank> Syn_k0_s_UtalasBank                      { get { return (ITable<Syn_k0_s_UtalasBank>)this.FromSql<Syn_k0_s_UtalasBank>("select * from k0_s_UtalasBank"); } }
-		public ITable<Syn_k0_t_hostuser> Syn_k0_t_hostuser                          { get { return (ITable<Syn_k0_t_hostuser>)this.FromSql<Syn_k0_t_hostuser>("select * from k0_t_hostuser"); } }
+		public ITable<Syn_k0_s_MAKType> Syn_k0_s_MAKTypee                           { get { return this.GetTable<Syn_k0_s_MAKType>().TableName("k0_s_MAKType"); } }
+		public ITable<Syn_k0_s_MAKEntitlement> Syn_k0_s_MAKEntitlemente             { get { return this.GetTable<Syn_k0_s_MAKEntitlement>().TableName("k0_s_MAKEntitlement"); } }
+		public ITable<Syn_k0_s_jogcimhalmaz> Syn_k0_s_jogcimhalmaz                  { get { return this.GetTable<Syn_k0_s_jogcimhalmaz>().TableName("k0_s_jogcimhalmaz"); } }
+		public ITable<Syn_k0_s_jogviszonyok> Syn_k0_s_jogviszonyok                  { get { return this.GetTable<Syn_k0_s_jogviszonyok>().TableName("k0_s_jogviszonyok"); } }
+		public ITable<Syn_k0_s_kedvmeny> Syn_k0_s_kedvmeny                          { get { return this.GetTable<Syn_k0_s_kedvmeny>().TableName("k0_s_kedvmeny"); } }
+		public ITable<Syn_k0_s_KIdegenFelirat> Syn_k0_s_KIdegenFelirat              { get { return this.GetTable<Syn_k0_s_KIdegenFelirat>().TableName("k0_s_KIdegenFelirat"); } }
+		public ITable<Syn_k0_s_KozteruletJellege> Syn_k0_s_KozteruletJellege        { get { return this.GetTable<Syn_k0_s_KozteruletJellege>().TableName("k0_s_KozteruletJellege"); } }
+		public ITable<Syn_k0_s_KTablaKulsoAzonosito> Syn_k0_s_KTablaKulsoAzonosito  { get { return this.GetTable<Syn_k0_s_KTablaKulsoAzonosito>().TableName("k0_s_KTablaKulsoAzonosito"); } }
+		public ITable<Syn_k0_s_MunkaszerzodesTipusa> Syn_k0_s_MunkaszerzodesTipusa  { get { return this.GetTable<Syn_k0_s_MunkaszerzodesTipusa>().TableName("k0_s_MunkaszerzodesTipusa"); } }
+		public ITable<Syn_k0_s_MunkaviszonyMegszunesenekEsete> Syn_k0_s_MunkaviszonyMegszunesenekEsete { get { return this.GetTable<Syn_k0_s_MunkaviszonyMegszunesenekEsete>().TableName("k0_s_MunkaviszonyMegszunesenekEsete"); } }
+		public ITable<Syn_k0_s_nem> Syn_k0_s_nem                                    { get { return this.GetTable<Syn_k0_s_nem>().TableName("k0_s_nem"); } }
+		public ITable<Syn_k0_s_nyomtatvanymezo> Syn_k0_s_nyomtatvanymezo            { get { return this.GetTable<Syn_k0_s_nyomtatvanymezo>().TableName("k0_s_nyomtatvanymezo"); } }
+		public ITable<Syn_k0_s_PrgEgyjovedHNev> Syn_k0_s_PrgEgyjovedHNev            { get { return this.GetTable<Syn_k0_s_PrgEgyjovedHNev>().TableName("k0_s_PrgEgyjovedHNev"); } }
+		public ITable<Syn_k0_s_PrgJogviszonyHNev> Syn_k0_s_PrgJogviszonyHNev        { get { return this.GetTable<Syn_k0_s_PrgJogviszonyHNev>().TableName("k0_s_PrgJogviszonyHNev"); } }
+		public ITable<Syn_k0_s_PrgJTKodHNev> Syn_k0_s_PrgJTKodHNev                  { get { return this.GetTable<Syn_k0_s_PrgJTKodHNev>().TableName("k0_s_PrgJTKodHNev"); } }
+		public ITable<Syn_k0_s_PrgKilepesModjaHNev> Syn_k0_s_PrgKilepesModjaHNev    { get { return this.GetTable<Syn_k0_s_PrgKilepesModjaHNev>().TableName("k0_s_PrgKilepesModjaHNev"); } }
+		public ITable<Syn_k0_s_Tabla> Syn_k0_s_Tabla                                { get { return this.GetTable<Syn_k0_s_Tabla>().TableName("k0_s_Tabla"); } }
+		public ITable<Syn_k0_s_TappenzJelenTavol> Syn_k0_s_TappenzJelenTavol        { get { return this.GetTable<Syn_k0_s_TappenzJelenTavol>().TableName("k0_s_TappenzJelenTavol"); } }
+		public ITable<Syn_k0_s_TelepulesekSzamjele> Syn_k0_s_TelepulesekSzamjele    { get { return this.GetTable<Syn_k0_s_TelepulesekSzamjele>().TableName("k0_s_TelepulesekSzamjele"); } }
+		public ITable<Syn_k0_s_UtalasBank> Syn_k0_s_UtalasBank                      { get { return this.GetTable<Syn_k0_s_UtalasBank>().TableName("k0_s_UtalasBank"); } }
+		public ITable<Syn_k0_t_hostuser> Syn_k0_t_hostuser                          { get { return this.GetTable<Syn_k0_t_hostuser>().TableName("k0_t_hostuser"); } }
 		/// <summary>
 		/// This is read like any other synonym, so whatever columns it has reach the mapped type as
 		/// they are.
 		/// </summary>
-		public ITable<Syn_k0_t_password> Syn_k0_t_password                          { get { return (ITable<Syn_k0_t_password>)this.FromSql<Syn_k0_t_password>("select * from k0_t_password"); } }
-		public ITable<Syn_k0_vs_BerstatisztikaMezoFeliratok> Syn_k0_vs_BerstatisztikaMezoFeliratok { get { return (ITable<Syn_k0_vs_BerstatisztikaMezoFeliratok>)this.FromSql<Syn_k0_vs_BerstatisztikaMezoFeliratok>("select * from k0_vs_BerstatisztikaMezoFeliratok"); } }
-		public ITable<Syn_k1_s_specialmenuconditiongroups> Syn_k1_s_specialmenuconditiongroups { get { return (ITable<Syn_k1_s_specialmenuconditiongroups>)this.FromSql<Syn_k1_s_specialmenuconditiongroups>("select * from k1_s_specialmenuconditiongroups"); } }
-		public ITable<Syn_k1_s_specialmenuconditions> Syn_k1_s_specialmenuconditions { get { return (ITable<Syn_k1_s_specialmenuconditions>)this.FromSql<Syn_k1_s_specialmenuconditions>("select * from k1_s_specialmenuconditions"); } }
+		public ITable<Syn_k0_t_password> Syn_k0_t_password                          { get { return this.GetTable<Syn_k0_t_password>().TableName("k0_t_password"); } }
+		public ITable<Syn_k0_vs_BerstatisztikaMezoFeliratok> Syn_k0_vs_BerstatisztikaMezoFeliratok { get { return this.GetTable<Syn_k0_vs_BerstatisztikaMezoFeliratok>().TableName("k0_vs_BerstatisztikaMezoFeliratok"); } }
+		public ITable<Syn_k1_s_specialmenuconditiongroups> Syn_k1_s_specialmenuconditiongroups { get { return this.GetTable<Syn_k1_s_specialmenuconditiongroups>().TableName("k1_s_specialmenuconditiongroups"); } }
+		public ITable<Syn_k1_s_specialmenuconditions> Syn_k1_s_specialmenuconditions { get { return this.GetTable<Syn_k1_s_specialmenuconditions>().TableName("k1_s_specialmenuconditions"); } }
 		/// <summary>
 		/// Here the SQL object name keeps its syn_ prefix, unlike the k0 entries above, because the
 		/// text must name the database object exactly.
 		/// </summary>
-		public ITable<Syn_Kozos_s_Listafeliratok> Syn_syn_Kozos_s_Listafeliratok    { get { return (ITable<Syn_Kozos_s_Listafeliratok>)this.FromSql<Syn_Kozos_s_Listafeliratok>("select * from syn_Kozos_s_Listafeliratok"); } }
-		public ITable<Syn_Kozos_t_cegek> Syn_syn_Kozos_t_cegek                      { get { return (ITable<Syn_Kozos_t_cegek>)this.FromSql<Syn_Kozos_t_cegek>("select * from syn_Kozos_t_cegek"); } }
+		public ITable<Syn_Kozos_s_Listafeliratok> Syn_syn_Kozos_s_Listafeliratok    { get { return this.GetTable<Syn_Kozos_s_Listafeliratok>().TableName("syn_Kozos_s_Listafeliratok"); } }
+		public ITable<Syn_Kozos_t_cegek> Syn_syn_Kozos_t_cegek                      { get { return this.GetTable<Syn_Kozos_t_cegek>().TableName("syn_Kozos_t_cegek"); } }
 		/// <summary>
 		/// These k0_s members share their names with their types, like the T08 tables.
 		/// </summary>
-		public ITable<k0_s_AdatszolgaltatasFajtak> k0_s_AdatszolgaltatasFajtak      { get { return (ITable<k0_s_AdatszolgaltatasFajtak>)this.FromSql<k0_s_AdatszolgaltatasFajtak>("select * from k0_s_AdatszolgaltatasFajtak"); } }
-		public ITable<k0_s_AdatszolgaltatasTipusok> k0_s_AdatszolgaltatasTipusok    { get { return (ITable<k0_s_AdatszolgaltatasTipusok>)this.FromSql<k0_s_AdatszolgaltatasTipusok>("select * from k0_s_AdatszolgaltatasTipusok"); } }
-		public ITable<k0_s_APJIG> k0_s_APJIG                                        { get { return (ITable<k0_s_APJIG>)this.FromSql<k0_s_APJIG>("select * from k0_s_APJIG"); } }
-		public ITable<k0_s_Erdekeltsegek> k0_s_Erdekeltsegek                        { get { return (ITable<k0_s_Erdekeltsegek>)this.FromSql<k0_s_Erdekeltsegek>("select * from k0_s_Erdekeltsegek"); } }
-		public ITable<k0_s_Jogviszonyok> k0_s_Jogviszonyok                          { get { return (ITable<k0_s_Jogviszonyok>)this.FromSql<k0_s_Jogviszonyok>("select * from k0_s_Jogviszonyok"); } }
-		public ITable<k0_s_TEAOR> k0_s_TEAOR                                        { get { return (ITable<k0_s_TEAOR>)this.FromSql<k0_s_TEAOR>("select * from k0_s_TEAOR"); } }
-		public ITable<Syn_k0_s_UdvSzoveg> Syn_k0_s_UdvSzoveg                        { get { return (ITable<Syn_k0_s_UdvSzoveg>)this.FromSql<Syn_k0_s_UdvSzoveg>("select * from k0_s_UdvSzoveg"); } }
+		public ITable<k0_s_AdatszolgaltatasFajtak> k0_s_AdatszolgaltatasFajtak      { get { return this.GetTable<k0_s_AdatszolgaltatasFajtak>().TableName("k0_s_AdatszolgaltatasFajtak"); } }
+		public ITable<k0_s_AdatszolgaltatasTipusok> k0_s_AdatszolgaltatasTipusok    { get { return this.GetTable<k0_s_AdatszolgaltatasTipusok>().TableName("k0_s_AdatszolgaltatasTipusok"); } }
+		public ITable<k0_s_APJIG> k0_s_APJIG                                        { get { return this.GetTable<k0_s_APJIG>().TableName("k0_s_APJIG"); } }
+		public ITable<k0_s_Erdekeltsegek> k0_s_Erdekeltsegek                        { get { return this.GetTable<k0_s_Erdekeltsegek>().TableName("k0_s_Erdekeltsegek"); } }
+		public ITable<k0_s_Jogviszonyok> k0_s_Jogviszonyok                          { get { return this.GetTable<k0_s_Jogviszonyok>().TableName("k0_s_Jogviszonyok"); } }
+		public ITable<k0_s_TEAOR> k0_s_TEAOR                                        { get { return this.GetTable<k0_s_TEAOR>().TableName("k0_s_TEAOR"); } }
+		public ITable<Syn_k0_s_UdvSzoveg> Syn_k0_s_UdvSzoveg                        { get { return this.GetTable<Syn_k0_s_UdvSzoveg>().TableName("k0_s_UdvSzoveg"); } }
 
 		#endregion
 

@@ -8,7 +8,7 @@ namespace Db.Model.Ceg
 	/// S716 carries only the E and F columns. If you add or change one block, change the others to
 	/// match, or reading and writing the lines by position will go out of step.
 	/// </summary>
-	[LinqToDB.Mapping.TableAttribute("dbo", "t_08_12")]
+	[LinqToDB.Mapping.TableAttribute("t_08_12", Schema="dbo")]
 	public class T0812char
 	{
 			/// <summary>

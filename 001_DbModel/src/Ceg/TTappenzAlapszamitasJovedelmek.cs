@@ -15,23 +15,23 @@ namespace Db.Model.Ceg
 		[PrimaryKey(3), NotNull] public int         Sorszam             { get; set; } // int
 		[PrimaryKey(4), NotNull] public string      Egyedijel           { get; set; } = null!; // nvarchar(8)
 		[Column,        NotNull] public byte        Jovedelemfajtakod   { get; set; } // tinyint
-		[Column,           Null] public System.DateTime?    JovedelemTol { get; set; } // datetime
-		[Column,           Null] public System.DateTime?    JovedelemIg { get; set; } // datetime
+		[Column,           Nullable] public System.DateTime?    JovedelemTol { get; set; } // datetime
+		[Column,           Nullable] public System.DateTime?    JovedelemIg { get; set; } // datetime
 		/// <summary>
 		/// numeric(17, 4) keeps four decimal places; values with more are rounded by the database,
 		/// not by this class.
 		/// </summary>
 		[Column,        NotNull] public decimal     Jovedelem           { get; set; } // numeric(17, 4)
-		[Column,           Null] public System.DateTime?    KifizetesDatuma { get; set; } // smalldatetime
-		[Column,           Null] public System.DateTime?    IranyadoIdoKezdete { get; set; } // smalldatetime
-		[Column,           Null] public System.DateTime?    IranyadoIdoVege { get; set; } // smalldatetime
+		[Column,           Nullable] public System.DateTime?    KifizetesDatuma { get; set; } // smalldatetime
+		[Column,           Nullable] public System.DateTime?    IranyadoIdoKezdete { get; set; } // smalldatetime
+		[Column,           Nullable] public System.DateTime?    IranyadoIdoVege { get; set; } // smalldatetime
 		/// <summary>
 		/// Non-nullable even though the reference period dates above may be null, so a row with no
 		/// period still stores a number here.
 		/// </summary>
 		[Column,        NotNull] public decimal     IranyadoJovedelem   { get; set; } // numeric(17, 4)
 		[Column,        NotNull] public bool        Rendszeres          { get; set; } // bit
-		[Column,           Null] public string?     Megnev              { get; set; } // nvarchar(50)
+		[Column,           Nullable] public string?     Megnev              { get; set; } // nvarchar(50)
 		/// <summary>
 		/// smallint caps day counts at 32767; assigning beyond short range throws only in a checked
 		/// context, otherwise it wraps.

@@ -18,8 +18,8 @@ namespace Db.Model.Ceg
 		/// Both period ends are nullable; code reading these must handle an open or missing
 		/// boundary.
 		/// </summary>
-		[Column,           Null] public System.DateTime?    DatumTol          { get; set; } // datetime
-		[Column,           Null] public System.DateTime?    DatumIg           { get; set; } // datetime
+		[Column,           Nullable] public System.DateTime?    DatumTol          { get; set; } // datetime
+		[Column,           Nullable] public System.DateTime?    DatumIg           { get; set; } // datetime
 		[Column,        NotNull] public string      JTKod             { get; set; } = null!; // nvarchar(20)
 	}
 }

@@ -14,8 +14,8 @@ namespace Db.Model.Ceg
 		[PrimaryKey(2), NotNull] public System.DateTime      BetegszabiKezdete { get; set; } // datetime
 		[PrimaryKey(3), NotNull] public System.DateTime      BetegszabiVege    { get; set; } // datetime
 		[Column,        NotNull] public bool        Keresokepes               { get; set; } // bit
-		[Column,           Null] public System.DateTime?    KeresokepessegDatuma { get; set; } // datetime
-		[Column,           Null] public System.DateTime?    RogzitesDatuma    { get; set; } // datetime
+		[Column,           Nullable] public System.DateTime?    KeresokepessegDatuma { get; set; } // datetime
+		[Column,           Nullable] public System.DateTime?    RogzitesDatuma    { get; set; } // datetime
 		[Column,        NotNull] public bool        ElozoEviSzamfejtes        { get; set; } // bit
 		/// <summary>
 		/// Settlement year and month are stored separately; the month is a tinyint, so the range 1
@@ -27,7 +27,7 @@ namespace Db.Model.Ceg
 		/// Percentage held as a byte, so it is limited to whole numbers from 0 to 255.
 		/// </summary>
 		[Column,        NotNull] public byte        BetegszabiSzazalek        { get; set; } // tinyint
-		[Column,           Null] public System.DateTime?    KeresokeptelensegKezdete { get; set; } // datetime
+		[Column,           Nullable] public System.DateTime?    KeresokeptelensegKezdete { get; set; } // datetime
 		[Column,        NotNull] public bool        CsakTappenzJelenletOssz   { get; set; } // bit
 		[Column,        NotNull] public bool        MunkarendSzerintiBetegszabi { get; set; } // bit
 	}

@@ -19,12 +19,12 @@ namespace Db.Model.Ceg
 		/// string; the two need different handling in comparisons.
 		/// </summary>
 		[Column,                 NotNull] public char      TPMegjelenes                    { get; set; } // char(1)
-		[Column,                    Null] public System.DateTime?  IdoszakKezdete           { get; set; } // smalldatetime
-		[Column,                    Null] public System.DateTime?  IdoszakVege              { get; set; } // smalldatetime
+		[Column,                    Nullable] public System.DateTime?  IdoszakKezdete           { get; set; } // smalldatetime
+		[Column,                    Nullable] public System.DateTime?  IdoszakVege              { get; set; } // smalldatetime
 		[Column,                 NotNull] public int       ElszamolasEve                   { get; set; } // int
 		[Column,                 NotNull] public byte      ElszamolasHonapja               { get; set; } // tinyint
-		[Column,                    Null] public System.DateTime?  IranyadoIdoszakKezdete   { get; set; } // smalldatetime
-		[Column,                    Null] public System.DateTime?  IranyadoIdoszakVege      { get; set; } // smalldatetime
+		[Column,                    Nullable] public System.DateTime?  IranyadoIdoszakKezdete   { get; set; } // smalldatetime
+		[Column,                    Nullable] public System.DateTime?  IranyadoIdoszakVege      { get; set; } // smalldatetime
 		/// <summary>
 		/// Six decimal places here against four in the income tables, so copying a daily amount
 		/// into a numeric(17, 4) column loses precision.
@@ -39,8 +39,8 @@ namespace Db.Model.Ceg
 		[Column,                 NotNull] public decimal   Vegosszeg                       { get; set; } // numeric(17, 6)
 		[Column,                 NotNull] public int       EltartottakKod                  { get; set; } // int
 		[Column,                 NotNull] public bool      Keresokepes                     { get; set; } // bit
-		[Column,                    Null] public System.DateTime?  KeresokepessegDatuma     { get; set; } // datetime
-		[Column,                    Null] public System.DateTime?  RogzitesDatuma           { get; set; } // datetime
+		[Column,                    Nullable] public System.DateTime?  KeresokepessegDatuma     { get; set; } // datetime
+		[Column,                    Nullable] public System.DateTime?  RogzitesDatuma           { get; set; } // datetime
 		/// <summary>
 		/// Non-nullable tinyint status; the set of allowed values is not constrained in this class.
 		/// </summary>
@@ -58,8 +58,8 @@ namespace Db.Model.Ceg
 		/// </summary>
 		[Column,                 NotNull] public string    NegyedevesOsszesitoJelzo        { get; set; } = null!; // char(1)
 		[Column,                 NotNull] public bool      ElozoEviSzamfejtes              { get; set; } // bit
-		[Column,                    Null] public int?      HatralevoJogosultsagiNapokSzama { get; set; } // int
-		[Column,                    Null] public System.DateTime?  KeresokeptelensegKezdete { get; set; } // datetime
+		[Column,                    Nullable] public int?      HatralevoJogosultsagiNapokSzama { get; set; } // int
+		[Column,                    Nullable] public System.DateTime?  KeresokeptelensegKezdete { get; set; } // datetime
 		/// <summary>
 		/// Explicit column names are needed here and on GyedMunkaMellettJogosult because the
 		/// property names drop the underscores and change case.

@@ -13,15 +13,15 @@ namespace Db.Model.Ceg
 		[PrimaryKey, NotNull] public int       TPJovKod            { get; set; } // int
 		[Column,     NotNull] public string    Egyedijel           { get; set; } = null!; // nvarchar(8)
 		[Column,     NotNull] public int       EmunkahelyKod       { get; set; } // int
-		[Column,        Null] public System.DateTime?  JovedelemTol { get; set; } // datetime
-		[Column,        Null] public System.DateTime?  JovedelemIg  { get; set; } // datetime
+		[Column,        Nullable] public System.DateTime?  JovedelemTol { get; set; } // datetime
+		[Column,        Nullable] public System.DateTime?  JovedelemIg  { get; set; } // datetime
 		/// <summary>
 		/// Property name matches the column name; renaming it without a Column name argument
 		/// changes the mapped column.
 		/// </summary>
 		[Column,     NotNull] public decimal   TappenzesJovedelem  { get; set; } // numeric(17, 4)
 		[Column,     NotNull] public bool      Rendszeres          { get; set; } // bit
-		[Column,        Null] public System.DateTime?  KifizetesDatuma { get; set; } // smalldatetime
+		[Column,        Nullable] public System.DateTime?  KifizetesDatuma { get; set; } // smalldatetime
 		[Column,     NotNull] public string    EgyjovedKod         { get; set; } = null!; // nvarchar(20)
 	}
 }

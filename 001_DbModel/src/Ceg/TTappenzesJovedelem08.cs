@@ -21,13 +21,13 @@ namespace Db.Model.Ceg
 		[Column,     NotNull] public int       Ev                  { get; set; } // int
 		[Column,     NotNull] public int       Honap               { get; set; } // int
 		[Column,     NotNull] public decimal   TappenzesJovedelem  { get; set; } // numeric(17, 4)
-		[Column,        Null] public System.DateTime?  BejelentesDatum { get; set; } // datetime
-		[Column,        Null] public System.DateTime?  GyujtesDatum { get; set; } // datetime
+		[Column,        Nullable] public System.DateTime?  BejelentesDatum { get; set; } // datetime
+		[Column,        Nullable] public System.DateTime?  GyujtesDatum { get; set; } // datetime
 		[Column,     NotNull] public bool      Aktualis            { get; set; } // bit
 		[Column,     NotNull] public bool      Kezi                { get; set; } // bit
 		[Column,     NotNull] public bool      Felhasznalt         { get; set; } // bit
-		[Column,        Null] public System.DateTime?  JovedelemTol { get; set; } // datetime
-		[Column,        Null] public System.DateTime?  JovedelemIg  { get; set; } // datetime
+		[Column,        Nullable] public System.DateTime?  JovedelemTol { get; set; } // datetime
+		[Column,        Nullable] public System.DateTime?  JovedelemIg  { get; set; } // datetime
 
 		#region Associations
 

@@ -14,8 +14,8 @@ namespace Db.Model.Ceg
 		[PrimaryKey, NotNull] public int       TappenzesKiesoIdoszakKod { get; set; } // int
 		[Column,     NotNull] public string    Egyedijel           { get; set; } = null!; // nvarchar(8)
 		[Column,     NotNull] public int       EmunkahelyKod       { get; set; } // int
-		[Column,        Null] public System.DateTime?  DatumTol     { get; set; } // datetime
-		[Column,        Null] public System.DateTime?  DatumIg      { get; set; } // datetime
+		[Column,        Nullable] public System.DateTime?  DatumTol     { get; set; } // datetime
+		[Column,        Nullable] public System.DateTime?  DatumIg      { get; set; } // datetime
 		[Column,     NotNull] public string    JTKod               { get; set; } = null!; // nvarchar(20)
 		[Column,     NotNull] public int       EltartottakKod      { get; set; } // int
 

@@ -22,6 +22,6 @@ namespace Db.Model.Ceg
 		/// end date.
 		/// </summary>
 		[Column,     NotNull] public System.DateTime     Datum              { get; set; } // datetime
-		[Column,        Null] public System.DateTime?    VegeDatum          { get; set; } // datetime
+		[Column,        Nullable] public System.DateTime?    VegeDatum          { get; set; } // datetime
 	}
 }

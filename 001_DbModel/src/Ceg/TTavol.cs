@@ -10,10 +10,10 @@ namespace Db.Model.Ceg
 		/// <summary>
 		/// Tol and Ig are both nullable, so the absence interval may be open at either end.
 		/// </summary>
-		[Column,        Null] public System.DateTime?  Tol     { get; set; } // datetime
+		[Column,        Nullable] public System.DateTime?  Tol     { get; set; } // datetime
 		[Column,     NotNull] public string    Egyedijel       { get; set; } = null!; // nvarchar(8)
 		[Column,     NotNull] public string    JTKod           { get; set; } = null!; // nvarchar(20)
-		[Column,        Null] public System.DateTime?  Ig      { get; set; } // datetime
+		[Column,        Nullable] public System.DateTime?  Ig      { get; set; } // datetime
 		[Column,     NotNull] public bool      Veszhelyzeti    { get; set; } // bit
 	}
 }

@@ -18,6 +18,6 @@ namespace Db.Model.Ceg
 		/// Datum is required and VegeDatum nullable, so a row may have no end date.
 		/// </summary>
 		[Column,     NotNull] public System.DateTime     Datum               { get; set; } // datetime
-		[Column,        Null] public System.DateTime?    VegeDatum           { get; set; } // datetime
+		[Column,        Nullable] public System.DateTime?    VegeDatum           { get; set; } // datetime
 	}
 }

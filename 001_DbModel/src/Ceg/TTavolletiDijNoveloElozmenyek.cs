@@ -18,6 +18,6 @@ namespace Db.Model.Ceg
 		/// </summary>
 		[Column,     NotNull] public decimal   Novelo                         { get; set; } // numeric(17, 4)
 		[Column,     NotNull] public System.DateTime     Datum                { get; set; } // datetime
-		[Column,        Null] public System.DateTime?    VegeDatum            { get; set; } // datetime
+		[Column,        Nullable] public System.DateTime?    VegeDatum            { get; set; } // datetime
 	}
 }

@@ -7,7 +7,7 @@ namespace Db.Model.Ceg
 	/// <summary>
 	/// Database view: v_SzamfejtFoglKedvezmenyJogv
 	/// </summary>
-	[Table("dbo", "v_SzamfejtFoglKedvezmenyJogv", IsView=true)]
+	[Table("v_SzamfejtFoglKedvezmenyJogv", Schema="dbo", IsView=true)]
 	public class VSzamfejtFoglKedvezmenyJogv
 	{
 		[Column,    NotNull            ] // varchar(10)

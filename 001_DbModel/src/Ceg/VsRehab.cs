@@ -7,7 +7,7 @@ namespace Db.Model.Ceg
 	/// <summary>
 	/// Database view: vs_Rehab
 	/// </summary>
-	[Table("dbo", "vs_Rehab", IsView=true)]
+	[Table("vs_Rehab", Schema="dbo", IsView=true)]
 	public class VsRehab
 	{
 		/// <summary>
@@ -128,7 +128,7 @@ namespace Db.Model.Ceg
 	/// <summary>
 	/// Database view: vs_Rehab_EgKarJell
 	/// </summary>
-	[Table("dbo", "vs_Rehab_EgKarJell", IsView=true)]
+	[Table("vs_Rehab_EgKarJell", Schema="dbo", IsView=true)]
 	public class VsRehabEgKarJell
 	{
 		/// <summary>
@@ -148,7 +148,7 @@ namespace Db.Model.Ceg
 	/// <summary>
 	/// Database view: vs_Rehab_FogyTamJogcim
 	/// </summary>
-	[Table("dbo", "vs_Rehab_FogyTamJogcim", IsView=true)]
+	[Table("vs_Rehab_FogyTamJogcim", Schema="dbo", IsView=true)]
 	public class VsRehabFogyTamJogcim
 	{
 		/// <summary>
@@ -164,7 +164,7 @@ namespace Db.Model.Ceg
 	/// <summary>
 	/// Database view: vs_Rehab_KomplexMinKat
 	/// </summary>
-	[Table("dbo", "vs_Rehab_KomplexMinKat", IsView=true)]
+	[Table("vs_Rehab_KomplexMinKat", Schema="dbo", IsView=true)]
 	public class VsRehabKomplexMinKat
 	{
 		/// <summary>
@@ -180,7 +180,7 @@ namespace Db.Model.Ceg
 	/// <summary>
 	/// Database view: vs_Rehab_KomplexMinNemVettResztEllatasbanReszesul
 	/// </summary>
-	[Table("dbo", "vs_Rehab_KomplexMinNemVettResztEllatasbanReszesul", IsView=true)]
+	[Table("vs_Rehab_KomplexMinNemVettResztEllatasbanReszesul", Schema="dbo", IsView=true)]
 	public class VsRehabKomplexMinNemVettResztEllatasbanReszesul
 	{
 		/// <summary>
@@ -196,7 +196,7 @@ namespace Db.Model.Ceg
 	/// <summary>
 	/// Database view: vs_Rehab_KomplexMinResztvettEllatasbanNemReszesul
 	/// </summary>
-	[Table("dbo", "vs_Rehab_KomplexMinResztvettEllatasbanNemReszesul", IsView=true)]
+	[Table("vs_Rehab_KomplexMinResztvettEllatasbanNemReszesul", Schema="dbo", IsView=true)]
 	public class VsRehabKomplexMinResztvettEllatasbanNemReszesul
 	{
 		/// <summary>
@@ -212,7 +212,7 @@ namespace Db.Model.Ceg
 	/// <summary>
 	/// Database view: vs_Rehab_TamKikerOka
 	/// </summary>
-	[Table("dbo", "vs_Rehab_TamKikerOka", IsView=true)]
+	[Table("vs_Rehab_TamKikerOka", Schema="dbo", IsView=true)]
 	public class VsRehabTamKikerOka
 	{
 		/// <summary>

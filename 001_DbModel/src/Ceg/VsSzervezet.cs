@@ -7,7 +7,7 @@ namespace Db.Model.Ceg
 	/// <summary>
 	/// Database view: vs_szervezet
 	/// </summary>
-	[Table("dbo", "vs_szervezet", IsView=true)]
+	[Table("vs_szervezet", Schema="dbo", IsView=true)]
 	public class VsSzervezet
 	{
 		/// <summary>

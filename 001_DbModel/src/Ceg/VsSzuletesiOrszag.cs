@@ -6,7 +6,7 @@ namespace Db.Model.Ceg
 	/// <summary>
 	/// Database view: vs_SzuletesiOrszag
 	/// </summary>
-	[Table("dbo", "vs_SzuletesiOrszag", IsView=true)]
+	[Table("vs_SzuletesiOrszag", Schema="dbo", IsView=true)]
 	public class VsSzuletesiOrszag
 	{
 		/// <summary>

@@ -6,7 +6,7 @@ namespace Db.Model.Ceg
 	/// <summary>
 	/// Database view: vs_TappenzJovedelemJogcim
 	/// </summary>
-	[Table("dbo", "vs_TappenzJovedelemJogcim", IsView=true)]
+	[Table("vs_TappenzJovedelemJogcim", Schema="dbo", IsView=true)]
 	public class VsTappenzJovedelemJogcim
 	{
 		/// <summary>

@@ -7,7 +7,7 @@ namespace Db.Model.Ceg
 	/// <summary>
 	/// Database view: vs_TorzsFokonyvianalitika
 	/// </summary>
-	[Table("dbo", "vs_TorzsFokonyvianalitika", IsView=true)]
+	[Table("vs_TorzsFokonyvianalitika", Schema="dbo", IsView=true)]
 	public class VsTorzsFokonyvianalitika
 	{
 		/// <summary>

@@ -7,7 +7,7 @@ namespace Db.Model.Ceg
 	/// <summary>
 	/// Database view: vt__E1_AlapbIntervallumok
 	/// </summary>
-	[Table("dbo", "vt__E1_AlapbIntervallumok", IsView=true)]
+	[Table("vt__E1_AlapbIntervallumok", Schema="dbo", IsView=true)]
 	public class VtE1AlapbIntervallumok
 	{
 		/// <summary>

@@ -7,7 +7,7 @@ namespace Db.Model.Ceg
 	/// <summary>
 	/// Database view: vt__E1_BeosztasIntervallumok
 	/// </summary>
-	[Table("dbo", "vt__E1_BeosztasIntervallumok", IsView=true)]
+	[Table("vt__E1_BeosztasIntervallumok", Schema="dbo", IsView=true)]
 	public class VtE1BeosztasIntervallumok
 	{
 		/// <summary>

@@ -7,7 +7,7 @@ namespace Db.Model.Ceg
 	/// <summary>
 	/// Database view: vt__E1_FEORIntervallumok
 	/// </summary>
-	[Table("dbo", "vt__E1_FEORIntervallumok", IsView=true)]
+	[Table("vt__E1_FEORIntervallumok", Schema="dbo", IsView=true)]
 	public class VtE1FEORIntervallumok
 	{
 		/// <summary>

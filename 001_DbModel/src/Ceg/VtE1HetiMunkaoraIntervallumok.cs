@@ -7,7 +7,7 @@ namespace Db.Model.Ceg
 	/// <summary>
 	/// Database view: vt__E1_HetiMunkaoraIntervallumok
 	/// </summary>
-	[Table("dbo", "vt__E1_HetiMunkaoraIntervallumok", IsView=true)]
+	[Table("vt__E1_HetiMunkaoraIntervallumok", Schema="dbo", IsView=true)]
 	public class VtE1HetiMunkaoraIntervallumok
 	{
 		/// <summary>

@@ -7,7 +7,7 @@ namespace Db.Model.Ceg
 	/// <summary>
 	/// Database view: vt__E1_MkorIntervallumok
 	/// </summary>
-	[Table("dbo", "vt__E1_MkorIntervallumok", IsView=true)]
+	[Table("vt__E1_MkorIntervallumok", Schema="dbo", IsView=true)]
 	public class VtE1MkorIntervallumok
 	{
 		/// <summary>

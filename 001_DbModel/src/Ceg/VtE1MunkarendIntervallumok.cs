@@ -7,7 +7,7 @@ namespace Db.Model.Ceg
 	/// <summary>
 	/// Database view: vt__E1_MunkarendIntervallumok
 	/// </summary>
-	[Table("dbo", "vt__E1_MunkarendIntervallumok", IsView=true)]
+	[Table("vt__E1_MunkarendIntervallumok", Schema="dbo", IsView=true)]
 	public class VtE1MunkarendIntervallumok
 	{
 		/// <summary>

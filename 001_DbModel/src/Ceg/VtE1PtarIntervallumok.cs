@@ -7,7 +7,7 @@ namespace Db.Model.Ceg
 	/// <summary>
 	/// Database view: vt__E1_PtarIntervallumok
 	/// </summary>
-	[Table("dbo", "vt__E1_PtarIntervallumok", IsView=true)]
+	[Table("vt__E1_PtarIntervallumok", Schema="dbo", IsView=true)]
 	public class VtE1PtarIntervallumok
 	{
 		/// <summary>

@@ -7,7 +7,7 @@ namespace Db.Model.Ceg
 	/// <summary>
 	/// Database view: vt__E1_SzervegyIntervallumok
 	/// </summary>
-	[Table("dbo", "vt__E1_SzervegyIntervallumok", IsView=true)]
+	[Table("vt__E1_SzervegyIntervallumok", Schema="dbo", IsView=true)]
 	public class VtE1SzervegyIntervallumok
 	{
 		/// <summary>

@@ -7,7 +7,7 @@ namespace Db.Model.Ceg
 	/// <summary>
 	/// Database view: vt__E2_AlapbHaviAdatok
 	/// </summary>
-	[Table("dbo", "vt__E2_AlapbHaviAdatok", IsView=true)]
+	[Table("vt__E2_AlapbHaviAdatok", Schema="dbo", IsView=true)]
 	public class VtE2AlapbHaviAdatok
 	{
 		/// <summary>

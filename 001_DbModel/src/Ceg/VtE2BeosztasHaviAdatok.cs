@@ -7,7 +7,7 @@ namespace Db.Model.Ceg
 	/// <summary>
 	/// Database view: vt__E2_BeosztasHaviAdatok
 	/// </summary>
-	[Table("dbo", "vt__E2_BeosztasHaviAdatok", IsView=true)]
+	[Table("vt__E2_BeosztasHaviAdatok", Schema="dbo", IsView=true)]
 	public class VtE2BeosztasHaviAdatok
 	{
 		/// <summary>

@@ -7,7 +7,7 @@ namespace Db.Model.Ceg
 	/// <summary>
 	/// Database view: vt__E2_FEORHaviAdatok
 	/// </summary>
-	[Table("dbo", "vt__E2_FEORHaviAdatok", IsView=true)]
+	[Table("vt__E2_FEORHaviAdatok", Schema="dbo", IsView=true)]
 	public class VtE2FEORHaviAdatok
 	{
 		/// <summary>

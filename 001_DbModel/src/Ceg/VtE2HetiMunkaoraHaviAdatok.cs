@@ -7,7 +7,7 @@ namespace Db.Model.Ceg
 	/// <summary>
 	/// Database view: vt__E2_HetiMunkaoraHaviAdatok
 	/// </summary>
-	[Table("dbo", "vt__E2_HetiMunkaoraHaviAdatok", IsView=true)]
+	[Table("vt__E2_HetiMunkaoraHaviAdatok", Schema="dbo", IsView=true)]
 	public class VtE2HetiMunkaoraHaviAdatok
 	{
 		/// <summary>

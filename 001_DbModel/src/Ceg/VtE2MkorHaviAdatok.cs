@@ -7,7 +7,7 @@ namespace Db.Model.Ceg
 	/// <summary>
 	/// Database view: vt__E2_MkorHaviAdatok
 	/// </summary>
-	[Table("dbo", "vt__E2_MkorHaviAdatok", IsView=true)]
+	[Table("vt__E2_MkorHaviAdatok", Schema="dbo", IsView=true)]
 	public class VtE2MkorHaviAdatok
 	{
 		/// <summary>

@@ -7,7 +7,7 @@ namespace Db.Model.Ceg
 	/// <summary>
 	/// Database view: vt__E2_MunkarendHaviAdatok
 	/// </summary>
-	[Table("dbo", "vt__E2_MunkarendHaviAdatok", IsView=true)]
+	[Table("vt__E2_MunkarendHaviAdatok", Schema="dbo", IsView=true)]
 	public class VtE2MunkarendHaviAdatok
 	{
 		/// <summary>

@@ -7,7 +7,7 @@ namespace Db.Model.Ceg
 	/// <summary>
 	/// Database view: vt__E2_PTarHaviAdatok
 	/// </summary>
-	[Table("dbo", "vt__E2_PTarHaviAdatok", IsView=true)]
+	[Table("vt__E2_PTarHaviAdatok", Schema="dbo", IsView=true)]
 	public class VtE2PTarHaviAdatok
 	{
 		/// <summary>

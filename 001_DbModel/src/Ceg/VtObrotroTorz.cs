@@ -7,7 +7,7 @@ namespace Db.Model.Ceg
 	/// <summary>
 	/// Database view: vt_ObrotroTorzs
 	/// </summary>
-	[Table("dbo", "vt_ObrotroTorzs", IsView=true)]
+	[Table("vt_ObrotroTorzs", Schema="dbo", IsView=true)]
 	public class VtObrotroTorz
 	{
 		/// <summary>
