@@ -11,13 +11,20 @@ using Xunit;
 namespace Backend.Tests
 {
 	/// <summary>
-	/// Walks every ITable property of a context: creates the table from the mapping, writes one row,
-	/// reads it back through the property, and fetches it again with the Find helper of its type.
+	/// Walks every ITable property of a context: creates the table it reads from the mapping, writes
+	/// one row, reads it back through the property, and fetches it again with the Find helper of its
+	/// type.
 	/// Returns the number of tables and of Find helpers that were exercised.
 	/// </summary>
 	static class ModelRoundTrip
 	{
 		public static (int tables, int finds) Run(DataConnection db, params Type[] findHolders)
+		{
+			return Run(db, p => true, findHolders);
+		}
+
+		/// <summary>As above, over the ITable properties that <paramref name="which"/> accepts.</summary>
+		public static (int tables, int finds) Run(DataConnection db, Func<PropertyInfo, bool> which, params Type[] findHolders)
 		{
 			var finds = findHolders
 				.SelectMany(t => t.GetMethods(BindingFlags.Public | BindingFlags.Static))
@@ -26,7 +33,7 @@ namespace Backend.Tests
 
 			int tables = 0, found = 0;
 			foreach (var prop in db.GetType().GetProperties()
-				.Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(ITable<>)))
+				.Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(ITable<>)).Where(which))
 			{
 				var type = prop.PropertyType.GetGenericArguments()[0];
 				object row;
@@ -44,8 +51,9 @@ namespace Backend.Tests
 				foreach (var find in finds[type])
 				{
 					var args = new List<object> { prop.GetValue(db) };
+					// A parameter that names no column of the row is passed as null.
 					foreach (var p in find.GetParameters().Skip(1))
-						args.Add(type.GetProperty(p.Name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase).GetValue(row));
+						args.Add(type.GetProperty(p.Name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase)?.GetValue(row));
 					Assert.True(find.Invoke(null, args.ToArray()) != null, $"{type.Name}.Find found no row");
 					found++;
 				}
@@ -56,14 +64,16 @@ namespace Backend.Tests
 		static T WriteAndRead<T>(DataConnection db, PropertyInfo tableProperty) where T : class
 		{
 			var descriptor = db.MappingSchema.GetEntityDescriptor(typeof(T));
-			var name = descriptor.Name.Name;
-			db.DropTable<T>(throwExceptionIfNotExists: false);
-			CreateTable<T>(db, descriptor);
+			var name = ((ITable<T>)tableProperty.GetValue(db)).TableName;
+			db.DropTable<T>(name, throwExceptionIfNotExists: false);
+			CreateTable<T>(db, descriptor, name);
 
-			var row = Activator.CreateInstance<T>();
+			// A class whose only constructor takes the column values is filled through its properties.
+			var row = typeof(T).GetConstructor(Type.EmptyTypes) != null ? Activator.CreateInstance<T>()
+				: (T)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(T));
 			foreach (var c in descriptor.Columns.Where(c => !c.IsIdentity && !c.SkipOnInsert))
 				c.MemberAccessor.SetValue(row, SampleValue(c.MemberType));
-			db.Insert(row);
+			db.Insert(row, name);
 
 			var read = ((IQueryable<T>)tableProperty.GetValue(db)).ToList();
 			Assert.True(read.Count == 1, $"{name}: {read.Count} rows read");
@@ -76,12 +86,12 @@ namespace Backend.Tests
 		// Columns that linq2db never writes are filled by the server (defaults, computed columns):
 		// on the stand-in they are made nullable so that a row without them can be written.
 		// SQLite numbers a row only through an INTEGER key, whatever the identity's CLR type.
-		static void CreateTable<T>(DataConnection db, EntityDescriptor descriptor) where T : class
+		static void CreateTable<T>(DataConnection db, EntityDescriptor descriptor, string name) where T : class
 		{
 			var adjusted = descriptor.Columns.Where(c => c.SkipOnInsert && !c.CanBeNull || c.IsIdentity).ToList();
 			if (adjusted.Count == 0)
 			{
-				db.CreateTable<T>();
+				db.CreateTable<T>(name);
 				return;
 			}
 			var schema = new MappingSchema(db.MappingSchema);
@@ -96,7 +106,7 @@ namespace Backend.Tests
 			}
 			entity.Build();
 			using var creator = new DataConnection(db.Options.UseMappingSchema(schema));
-			creator.CreateTable<T>();
+			creator.CreateTable<T>(name);
 		}
 
 		static bool Same(object expected, object actual)

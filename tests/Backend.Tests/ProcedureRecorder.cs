@@ -5,6 +5,7 @@ using System.Linq;
 using LinqToDB;
 using LinqToDB.Common;
 using LinqToDB.Data;
+using LinqToDB.DataProvider;
 using LinqToDB.DataProvider.SQLite;
 using LinqToDB.Internal.DataProvider.SQLite;
 using LinqToDB.Interceptors;
@@ -21,6 +22,7 @@ namespace Backend.Tests
 		public readonly List<(CommandType type, string text, Dictionary<string, object> parameters)> Calls = new();
 		public readonly Dictionary<string, object> Outputs = new();
 		public DataTable Rows = new();
+		readonly HashSet<DbParameter> _outputs = new();
 		CommandType _requested;
 
 		void Record(DbCommand command)
@@ -51,13 +53,24 @@ namespace Backend.Tests
 				_recorder._requested = commandType;
 				return base.InitCommand(dataConnection, command, CommandType.Text, commandText, parameters, withParameters);
 			}
+
+			// SQLite has no output parameters either: SQLite gets an input parameter, and the
+			// recorder notes it as one whose value the procedure hands back.
+			public override DbParameter CreateParameter(DataConnection dataConnection, DbCommand command, DataProviderParameterContext context)
+			{
+				var parameter = base.CreateParameter(dataConnection, command, new DataProviderParameterContext(
+					context.Name, context.DbDataType, context.Value, null, context.IsDbDataTypeExplicit));
+				if (context.Direction is ParameterDirection direction && direction != ParameterDirection.Input)
+					_recorder._outputs.Add(parameter);
+				return parameter;
+			}
 		}
 
 		public override Option<int> ExecuteNonQuery(CommandEventData eventData, DbCommand command, Option<int> result)
 		{
 			Record(command);
 			foreach (DbParameter p in command.Parameters)
-				if (p.Direction != ParameterDirection.Input && Outputs.TryGetValue(p.ParameterName, out var value))
+				if (_outputs.Contains(p) && Outputs.TryGetValue(p.ParameterName, out var value))
 					p.Value = value;
 			return Option<int>.Some(-1);
 		}
