@@ -28,17 +28,32 @@ namespace Backend.Tests
 			using var db = new Kozos(recorder.On(server));
 
 			Assert.Equal(-1, db.SpBaberToVipTableSync(true, "s_Nem"));
+			db.ScspSetConfig("lang", "hu");
+			db.ScspSetMigracioHash("h1");
+			db.SpBaberToVipSync();
+			db.SpSetBaberUserContext("u1");
+			db.SpSyncBaberVipDb();
+			db.SpVipToBaberTableSync(null, "s_Nem");
+			db.SpSzotarExport(3).ToList();
 			recorder.Rows.Columns.Add("MajorVersion");
 			recorder.Rows.Columns.Add("Server64bit", typeof(bool));
 			recorder.Rows.Rows.Add("16", true);
 			var info = db.SpGetServerInfo().Single();
 
 			Assert.Equal(("16", true), (info.MajorVersion, info.Server64bit));
-			Assert.Equal(CommandType.StoredProcedure, recorder.Calls[0].type);
-			Assert.Equal("[dbo].[sp_Baber_to_VIP_table_sync]", recorder.Calls[0].text);
-			Assert.Equal(true, recorder.Calls[0].parameters["@import_export"]);
-			Assert.Equal("s_Nem", recorder.Calls[0].parameters["@tbl"]);
-			Assert.Equal((CommandType.StoredProcedure, "[dbo].[sp_GetServerInfo]"), (recorder.Calls[1].type, recorder.Calls[1].text));
+			Assert.All(recorder.Calls, c => Assert.Equal(CommandType.StoredProcedure, c.type));
+			Assert.Equal(new[]
+			{
+				"[dbo].[sp_Baber_to_VIP_table_sync] @import_export=True @tbl=s_Nem",
+				"[dbo].[scsp_SetConfig] @name=lang @value=hu",
+				"[dbo].[scsp_SetMigracioHash] @hash=h1",
+				"[dbo].[sp_Baber_to_VIP_sync]",
+				"[dbo].[sp_SetBaberUserContext] @UserId=u1",
+				"[dbo].[sp_Sync_Baber_VIP_DB]",
+				"[dbo].[sp_VIP_to_Baber_table_sync] @import_export= @tbl=s_Nem",
+				"[dbo].[sp_SzotarExport] @tag=3",
+				"[dbo].[sp_GetServerInfo]",
+			}, recorder.Calls.Select(c => string.Join(" ", new[] { c.text }.Concat(c.parameters.Select(p => p.Key + "=" + p.Value)))));
 		}
 
 		[Fact]
