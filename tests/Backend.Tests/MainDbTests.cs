@@ -17,6 +17,7 @@ using Db.Interfaces.Entities.MainDb.DocFlows.Fss;
 using Db.Interfaces.Entities.MainDb.DocFlows.Rosstat;
 using Db.Interfaces.Entities.MainDb.DocFlows.Rpn;
 using Db.Interfaces.Entities.MainDb.DocFlows.SocFund;
+using Db.Interfaces.Entities.MainDb.Response;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
@@ -71,7 +72,8 @@ namespace Backend.Tests
 				db.AddRange(
 					new RpnDocFlow { DocFlowId = "rpn", Comments = new List<RpnComment> { new RpnComment { Comment = "c" } }, TransInfos = new List<RpnTransInfo> { new RpnTransInfo { TransCode = 1 } } },
 					new RosstatDocFlow { DocFlowId = "stat", Comments = new List<RosstatComment> { new RosstatComment { Comment = "c" } }, TransInfos = new List<RosstatTransInfo> { new RosstatTransInfo { TransCode = 1 } } },
-					new FssDocFlow { DocFlowId = "fss", Comments = new List<FssComment> { new FssComment { Comment = "c" } }, TransInfos = new List<FssTransInfo> { new FssTransInfo { TransCode = 1 } } },
+					new FssDocFlow { DocFlowId = "fss", Comments = new List<FssComment> { new FssComment { Comment = "c" } }, TransInfos = new List<FssTransInfo> { new FssTransInfo { TransCode = 1 } },
+						Requests = new List<FssResponse> { new FssResponse { ReqUuid = "req" } } },
 					new SocFundDocFlow { DocFlowId = "efs", Comments = new List<SocFundComment> { new SocFundComment { Comment = "c" } }, TransInfos = new List<SocFundTransInfo> { new SocFundTransInfo { TransCode = 1 } },
 						Children = new List<SocFundChildren> { new SocFundChildren { Name = "child" } } });
 				db.SaveChanges();
@@ -86,6 +88,9 @@ namespace Backend.Tests
 				Assert.Equal(("stat", "c", 1), (stat.DocFlowId, stat.Comments.Single().Comment, stat.TransInfos.Single().TransCode));
 				Assert.Equal(("fss", "c", 1), (fss.DocFlowId, fss.Comments.Single().Comment, fss.TransInfos.Single().TransCode));
 				Assert.Equal(("efs", "c", 1, "child"), (efs.DocFlowId, efs.Comments.Single().Comment, efs.TransInfos.Single().TransCode, efs.Children.Single().Name));
+				Assert.Equal(new DateTime?[] { null, null, null }, new[] { rpn.ConfirmDate, stat.ConfirmDate, fss.ConfirmDate });
+				var response = db.Set<FssResponse>().Single();
+				Assert.Equal((fss.Id, "req", null, null), (response.IdDocFlow, response.ReqUuid, response.IdResponseDocFlow, response.ResponseDate));
 			}
 		}
 

@@ -13,9 +13,9 @@ namespace Db.Interfaces.Entities.MainDb.Response
         public long State { get; set; }
         public string ReqUuid { get; set; }
         public DateTime ExpireDate { get; set; }
-        public long IdResponseDocFlow { get; set; }
+        public long? IdResponseDocFlow { get; set; }
         public string ResponseDocFlowId { get; set; }
-        public DateTime ResponseDate { get; set; }
+        public DateTime? ResponseDate { get; set; }
         public string UuidRecord { get; set; }
         public string IdRequirement { get; set; }
         public FssDocFlow DocFlow { get; set; }

@@ -28,7 +28,7 @@ namespace Db.Interfaces.Entities.MainDb.DocFlows.Fss
         public string Inn { get; set; }
         public string Kpp { get; set; }
         public DateTime SendDate { get; set; }
-        public DateTime ConfirmDate { get; set; }
+        public DateTime? ConfirmDate { get; set; }
         public int DocFlowType { get; set; }
         public string SickLeaveNumber { get; set; }
         public string PersonSnils { get; set; }

@@ -28,7 +28,7 @@ namespace Db.Interfaces.Entities.MainDb.DocFlows.Rosstat
         public string Kpp { get; set; }
         public string Okpo { get; set; }
         public DateTime SendDate { get; set; }
-        public DateTime ConfirmDate { get; set; }
+        public DateTime? ConfirmDate { get; set; }
         public int DocFlowType { get; set; }
         public ICollection<RosstatComment> Comments { get; set; }
         public ICollection<RosstatTransInfo> TransInfos { get; set; }

@@ -26,7 +26,7 @@ namespace Db.Interfaces.Entities.MainDb.DocFlows.Rpn
         public string Inn { get; set; }
         public string Kpp { get; set; }
         public DateTime SendDate { get; set; }
-        public DateTime ConfirmDate { get; set; }
+        public DateTime? ConfirmDate { get; set; }
         public int DocFlowType { get; set; }
         public ICollection<RpnComment> Comments { get; set; }
         public ICollection<RpnTransInfo> TransInfos { get; set; }
