@@ -208,7 +208,7 @@ namespace Db.Model.Ceg
         /// The column name starts with a digit, so it is mapped explicitly; a C# identifier cannot
         /// begin with a digit, hence the leading underscore.
         /// </summary>
-        [Column("_7_12_havijarulek"), NotNull] public string _712Havijarulek { get; set; }
+        [Column("7_12_havijarulek"), NotNull] public string _712Havijarulek { get; set; }
         [Column, NotNull] public decimal S9B { get; set; }
         [Column, NotNull] public decimal S9C { get; set; }
         [Column, NotNull] public decimal S9D { get; set; }

@@ -682,7 +682,7 @@ namespace Db.Model.PelriVex
         /// The property name must not be used as the column name.
         /// </summary>
         [NotNull]
-        [Column("_7_12_havijarulek")]
+        [Column("7_12_havijarulek")]
         public string _712Havijarulek { get; set; }
 
         [NotNull]
