@@ -33,6 +33,7 @@ namespace DB.Model
 		public string Color
 		{
 			set{ _color=value;}
+			get{return _color;}
 		}
 		/// <summary>
 		/// GemHole
