@@ -59,82 +59,102 @@ namespace DB.Model
 		public int ID
 		{
 			set{ _id=value;}
+			get{return _id;}
 		}
 		public string BonusPropsName
 		{
 			set{ _bonuspropsname=value;}
+			get{return _bonuspropsname;}
 		}
 		public int? BonusPropsUnlockLevel
 		{
 			set{ _bonuspropsunlocklevel=value;}
+			get{return _bonuspropsunlocklevel;}
 		}
 		public string Description
 		{
 			set{ _description=value;}
+			get{return _description;}
 		}
 		public string BonusPropsDetail
 		{
 			set{ _bonuspropsdetail=value;}
+			get{return _bonuspropsdetail;}
 		}
 		public int BonusGold
 		{
 			set{ _bonusgold=value;}
+			get{return _bonusgold;}
 		}
 		public int BonusDiamond
 		{
 			set{ _bonusdiamond=value;}
+			get{return _bonusdiamond;}
 		}
 		public int BonusShell
 		{
 			set{ _bonusshell=value;}
+			get{return _bonusshell;}
 		}
 		public string IconName
 		{
 			set{ _iconname=value;}
+			get{return _iconname;}
 		}
 		public int? Bind
 		{
 			set{ _bind=value;}
+			get{return _bind;}
 		}
 		public int? Meltable
 		{
 			set{ _meltable=value;}
+			get{return _meltable;}
 		}
 		public int PowerUpAble
 		{
 			set{ _powerupable=value;}
+			get{return _powerupable;}
 		}
 		public decimal? GoldPrice
 		{
 			set{ _goldprice=value;}
+			get{return _goldprice;}
 		}
 		public decimal? DiamondPrice
 		{
 			set{ _diamondprice=value;}
+			get{return _diamondprice;}
 		}
 		public decimal? ShellPrice
 		{
 			set{ _shellprice=value;}
+			get{return _shellprice;}
 		}
 		public string BuyAble
 		{
 			set{ _buyable=value;}
+			get{return _buyable;}
 		}
 		public int? Recommend
 		{
 			set{ _recommend=value;}
+			get{return _recommend;}
 		}
 		public int? ShopSort
 		{
 			set{ _shopsort=value;}
+			get{return _shopsort;}
 		}
 		public string InGameShopSellPrice
 		{
 			set{ _ingameshopsellprice=value;}
+			get{return _ingameshopsellprice;}
 		}
 		public int? BagSortPriority
 		{
 			set{ _bagsortpriority=value;}
+			get{return _bagsortpriority;}
 		}
 		#endregion Model
 
