@@ -195,6 +195,7 @@ namespace DB.Model
 		/// </summary>
 		public string Tail
 		{
+			set{ _tail=value;}
 			// Reads the tail asset name from its backing field.
 			get{return _tail;}
 		}
@@ -340,6 +341,7 @@ namespace DB.Model
 		public string EquipEffectsUrl
 		{
 			set{ _equipeffectsurl=value;}
+			get{return _equipeffectsurl;}
 		}
         /// <summary>
         /// 续费,0等没有意义
@@ -355,6 +357,7 @@ namespace DB.Model
 		public decimal? ReNewFeeDiamond
 		{
             set { _renewfeediamond = value; }
+            get { return _renewfeediamond; }
 		}
 		/// <summary>
 		/// 金币价格
@@ -402,6 +405,7 @@ namespace DB.Model
 		public int? ShopSort
 		{
 			set{ _shopsort=value;}
+			get{return _shopsort;}
 		}
 		/// <summary>
 		/// BagSortPriority
@@ -409,6 +413,7 @@ namespace DB.Model
 		public int? BagSortPriority
 		{
 			set{ _bagsortpriority=value;}
+			get{return _bagsortpriority;}
 		}
 		#endregion Model
 
