@@ -62,6 +62,7 @@ namespace DB.Model
 		public int? Bind
 		{
 			set{ _bind=value;}
+			get{return _bind;}
 		}
 		public int? Meltable
 		{
@@ -104,10 +105,12 @@ namespace DB.Model
 		public int? ShopSort
 		{
 			set{ _shopsort=value;}
+			get{return _shopsort;}
 		}
 		public int? BagSortPriority
 		{
 			set{ _bagsortpriority=value;}
+			get{return _bagsortpriority;}
 		}
 		#endregion Model
 	}
