@@ -83,6 +83,7 @@ namespace DB.Model
 		public int BroadcastTimes
 		{
             set { _broadcasttimes = value; }
+            get { return _broadcasttimes; }
 		}
 		#endregion Model
 
