@@ -67,6 +67,7 @@ namespace DB.Model
 		public int? Bind
 		{
 			set{ _bind=value;}
+			get{return _bind;}
 		}
 		public decimal? MeltingRate
 		{
@@ -86,6 +87,7 @@ namespace DB.Model
 		public string InGameShopSellPrice
 		{
 			set{ _ingameshopsellprice=value;}
+			get{return _ingameshopsellprice;}
 		}
 		public decimal? GoldPrice
 		{
@@ -118,10 +120,12 @@ namespace DB.Model
 		public int? ShopSort
 		{
 			set{ _shopsort=value;}
+			get{return _shopsort;}
 		}
 		public int? BagSortPriority
 		{
 			set{ _bagsortpriority=value;}
+			get{return _bagsortpriority;}
 		}
 		#endregion Model
 
