@@ -30,6 +30,7 @@ namespace DB.Model
 		public int ID
 		{
 			set{ _id=value;}
+			get{return _id;}
 		}
 		public int? ItemLevel
 		{
