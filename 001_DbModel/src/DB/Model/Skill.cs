@@ -33,6 +33,7 @@ namespace DB.Model
 		public string Name
 		{
 			set{ _name=value;}
+			get{return _name;}
 		}
 		public string Description
 		{
