@@ -129,6 +129,7 @@ namespace DB.Model
         /// </summary>		
         public string WeaponLevelProgression
         {
+            get { return _weaponlevelprogression; }
             set { _weaponlevelprogression = value; }
         }
         /// <summary>
@@ -250,6 +251,7 @@ namespace DB.Model
         /// </summary>		
         public int? ReNewFeeDiamond
         {
+            get { return _renewfeediamond; }
             set { _renewfeediamond = value; }
         }
         /// <summary>
@@ -423,10 +425,12 @@ namespace DB.Model
         }
         public int? ShopSort
         {
+            get { return _shopsort; }
             set { _shopsort = value; }
         }
         public int? BagSortPriority
         {
+            get { return _bagsortpriority; }
             set { _bagsortpriority = value; }
         }
     }
