@@ -18,6 +18,8 @@ namespace Backend.Tests
 			var (tables, finds) = ModelRoundTrip.Run(db, typeof(Db.Model.Kozos.TableExtensions));
 			Assert.Equal(267, tables);
 			Assert.Equal(253, finds);
+			// The server stamps the row version (timestamp); linq2db must not write it.
+			Assert.Null(db.SMunkaszerzodesAlapoks.Find(1).Hash);
 		}
 
 		[Fact]

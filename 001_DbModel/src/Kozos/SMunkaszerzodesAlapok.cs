@@ -18,6 +18,6 @@ namespace Db.Model.Kozos
 		/// SQL Server generates this timestamp rowversion value and changes it on every update of
 		/// the row, so it reflects the last change.
 		/// </summary>
-		[Column("hash"),     Nullable] public byte[] Hash { get; set; } // timestamp
+		[Column("hash", SkipOnInsert = true, SkipOnUpdate = true), Nullable] public byte[] Hash { get; set; } // timestamp
 	}
 }
