@@ -29,6 +29,7 @@ namespace DB.Model
 		public int ID
 		{
 			set{ _id=value;}
+			get{return _id;}
 		}
 		/// <summary>
 		/// 副本ID
