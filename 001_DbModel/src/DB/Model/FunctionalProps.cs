@@ -72,6 +72,7 @@ namespace DB.Model
 		public int Bind
 		{
 			set{ _bind=value;}
+			get{return _bind;}
 		}
 		public int Meltable
 		{
@@ -114,14 +115,17 @@ namespace DB.Model
 		public int? ShopSort
 		{
 			set{ _shopsort=value;}
+			get{return _shopsort;}
 		}
 		public string InGameShopSellPrice
 		{
 			set{ _ingameshopsellprice=value;}
+			get{return _ingameshopsellprice;}
 		}
 		public int? BagSortPriority
 		{
 			set{ _bagsortpriority=value;}
+			get{return _bagsortpriority;}
 		}
 		#endregion Model
 
