@@ -100,6 +100,7 @@ namespace DB.Model
 		public int? Bind
 		{
 			set{ _bind=value;}
+			get{return _bind;}
 		}
 		public int? Meltable
 		{
@@ -145,10 +146,12 @@ namespace DB.Model
 		public int? ShopSort
 		{
 			set{ _shopsort=value;}
+			get{return _shopsort;}
 		}
 		public int? BagSortPriority
 		{
 			set{ _bagsortpriority=value;}
+			get{return _bagsortpriority;}
 		}
 		#endregion Model
 
