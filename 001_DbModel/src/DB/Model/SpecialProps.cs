@@ -74,14 +74,17 @@ namespace DB.Model
         public decimal? ExpGainBonus
         {
             set { _expgainbonus = value; }
+            get { return _expgainbonus; }
         }
         public decimal? StrengthBonus
         {
             set { _strengthbonus = value; }
+            get { return _strengthbonus; }
         }
         public decimal DexterityBonus
         {
             set { _dexteritybonus = value; }
+            get { return _dexteritybonus; }
         }
         public decimal? VitalityBonus
         {
@@ -91,18 +94,22 @@ namespace DB.Model
         public decimal? LuckBonus
         {
             set { _luckbonus = value; }
+            get { return _luckbonus; }
         }
         public decimal? CriticalStrikeRate
         {
             set { _criticalstrikerate = value; }
+            get { return _criticalstrikerate; }
         }
         public int? EffectiveTime
         {
             set { _effectivetime = value; }
+            get { return _effectivetime; }
         }
         public int? Bind
         {
             set { _bind = value; }
+            get { return _bind; }
         }
         public int? Meltable
         {
@@ -142,10 +149,12 @@ namespace DB.Model
         public int? ShopSort
         {
             set { _shopsort = value; }
+            get { return _shopsort; }
         }
         public int? BagSortPriority
         {
             set { _bagsortpriority = value; }
+            get { return _bagsortpriority; }
         }
     }
 }
