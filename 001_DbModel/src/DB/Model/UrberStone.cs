@@ -68,6 +68,7 @@ namespace DB.Model
         public int? UrberStoneLevel
         {
             set { _urberstonelevel = value; }
+            get { return _urberstonelevel; }
         }
         public string Description
         {
@@ -137,6 +138,7 @@ namespace DB.Model
         public int? Bind
         {
             set { _bind = value; }
+            get { return _bind; }
         }
         public int? Meltable
         {
@@ -176,10 +178,12 @@ namespace DB.Model
         public int? ShopSort
         {
             set { _shopsort = value; }
+            get { return _shopsort; }
         }
         public int? BagSortPriority
         {
             set { _bagsortpriority = value; }
+            get { return _bagsortpriority; }
         }
     }
 }
