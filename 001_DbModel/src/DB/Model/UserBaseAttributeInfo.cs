@@ -32,6 +32,7 @@ namespace DB.Model
         public int ID
         {
             set{ _id=value;}
+            get{return _id;}
         }
         /// <summary>
         /// 攻击力 
@@ -52,6 +53,7 @@ namespace DB.Model
         public decimal? CriticalRate
         {
             set{ _criticalrate=value;}
+            get{return _criticalrate;}
         }
         /// <summary>
         /// 力量
