@@ -65,7 +65,7 @@ using (var mainDb = new MainDb(fb.Options<MainDb>()))
 	Console.WriteLine($"Db.Common box of INN 7701234567: {await boxes.SelectFirstWhereInn("7701234567")}");
 }
 
-// The power-of-attorney database (002_DbCommon, Firebird): the caller's own context maps it with
+// The power-of-attorney database (Db.Common, Firebird): the caller's own context maps it with
 // BuildPoADbModel; the database here is the Firebird stand-in (stubs/Firebird).
 using (var fb = new FirebirdStandIn())
 using (var poaDb = new PoADb(fb.Options<PoADb>()))
