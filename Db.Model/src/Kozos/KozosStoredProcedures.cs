@@ -25,12 +25,10 @@ namespace Db.Model.Kozos
 		{
 			// The value goes out as a Udt parameter so that any CLR object can be passed through
 			// to the procedure as the stored config value.
-			var ret = dataConnection.ExecuteProc(
+			return dataConnection.ExecuteProc(
 					"[dbo].[scsp_SetConfig]",
 					new DataParameter("@name", name, DataType.VarChar),
 					new DataParameter("@value", value, DataType.Udt));
-
-			return ret;
 		}
 
 		/// <summary>
@@ -44,11 +42,9 @@ namespace Db.Model.Kozos
 		{
 			// The returned int is what ExecuteProc reports for the call (typically the
 			// affected-row count), not a value computed by the procedure.
-			var ret = dataConnection.ExecuteProc(
+			return dataConnection.ExecuteProc(
 					"[dbo].[scsp_SetMigracioHash]",
 					new DataParameter("@hash", hash, DataType.VarChar));
-
-			return ret;
 		}
 
 		/// <summary>
@@ -60,10 +56,8 @@ namespace Db.Model.Kozos
 		public static int SpBaberToVipSync (
 			this Kozos dataConnection)
 		{
-			var ret = dataConnection.ExecuteProc(
+			return dataConnection.ExecuteProc(
 					"[dbo].[sp_Baber_to_VIP_sync]");
-
-			return ret;
 		}
 
 		/// <summary>
@@ -79,12 +73,10 @@ namespace Db.Model.Kozos
 		{
 			// A null import_export is sent to the procedure as a null Boolean parameter, and tbl
 			// chooses the single dictionary table to sync.
-			var ret = dataConnection.ExecuteProc(
+			return dataConnection.ExecuteProc(
 					"[dbo].[sp_Baber_to_VIP_table_sync]",
 					new DataParameter("@import_export", import_export, DataType.Boolean),
 					new DataParameter("@tbl", tbl, DataType.VarChar));
-
-			return ret;
 		}
 
 		/// <summary>
@@ -95,10 +87,8 @@ namespace Db.Model.Kozos
 		{
 			// QueryProc maps the columns in the result set to SpGetServerInfoResult properties by
 			// name, so the names on the server must match these properties.
-			var ret = dataConnection.QueryProc<SpGetServerInfoResult>(
+			return dataConnection.QueryProc<SpGetServerInfoResult>(
 					"[dbo].[sp_GetServerInfo]");
-
-			return ret;
 		}
 
 		/// <summary>
@@ -125,11 +115,9 @@ namespace Db.Model.Kozos
 		{
 			// The user context that later queries read through fn_GetBaberUserContext is set here
 			// on the server, so call this first on the same connection.
-			var ret = dataConnection.ExecuteProc(
+			return dataConnection.ExecuteProc(
 					"[dbo].[sp_SetBaberUserContext]",
 					new DataParameter("@UserId", UserId, DataType.VarChar));
-
-			return ret;
 		}
 
 		/// <summary>
@@ -141,10 +129,8 @@ namespace Db.Model.Kozos
 		public static int SpSyncBaberVipDb (
 			this Kozos dataConnection)
 		{
-			var ret = dataConnection.ExecuteProc(
+			return dataConnection.ExecuteProc(
 					"[dbo].[sp_Sync_Baber_VIP_DB]");
-
-			return ret;
 		}
 
 		/// <summary>
@@ -154,11 +140,9 @@ namespace Db.Model.Kozos
 			this Kozos dataConnection,
 				int? tag)
 		{
-			var ret = dataConnection.QueryProc<SpSzotarExportResult>(
+			return dataConnection.QueryProc<SpSzotarExportResult>(
 					"[dbo].[sp_SzotarExport]",
 					new DataParameter("@tag", tag, DataType.Int32));
-
-			return ret;
 		}
 
 		/// <summary>
@@ -191,12 +175,10 @@ namespace Db.Model.Kozos
 				bool? import_export,
 				string tbl)
 		{
-			var ret = dataConnection.ExecuteProc(
+			return dataConnection.ExecuteProc(
 					"[dbo].[sp_VIP_to_Baber_table_sync]",
 					new DataParameter("@import_export", import_export, DataType.Boolean),
 					new DataParameter("@tbl", tbl, DataType.VarChar));
-
-			return ret;
 		}
 	}
 }
