@@ -8,7 +8,7 @@ namespace Db.Common
         public static IServiceCollection AppendCommonDbService(this IServiceCollection serviceCollection)
         {
             return serviceCollection
-                .AddSingleton<IDbSettings>(new DbProvider.DbSettings(true));;
+                .AddSingleton<IDbSettings>(new DbProvider.DbSettings(true));
         }
     }
 }
