@@ -110,14 +110,16 @@ namespace Backend.Tests
 		{
 			var p = await Seed(PoA(1, PoAStatus.CheckEndParserAndCreateTemplate, "O'Neil Ltd"), PoA(2, PoAStatus.SignatoryExisted),
 				PoA(3, PoAStatus.FirstStageEnded, "Acme O'NEIL"), PoA(4, PoAStatus.Error, "o'neil"), PoA(5, PoAStatus.Error),
-				PoA(6, PoAStatus.ErrorNotTry, "O'Neil"));
+				PoA(6, PoAStatus.ErrorNotTry, "O'Neil"), PoA(7, PoAStatus.Error, "Firm {North}"));
 			using var db = Db();
 			var repo = new ElectronPoARepo<PoADb>(db, new PoARawQuery());
 
 			Assert.Equal(new[] { p[2].Id, p[1].Id, p[0].Id }, await repo.SelectIdOfWarningWithSearchText());
 			Assert.Equal(new[] { p[2].Id, p[0].Id }, await repo.SelectIdOfWarningWithSearchText("O'NEIL"));
-			Assert.Equal(new[] { p[4].Id, p[3].Id }, await repo.SelectIdOfErrorWithSearchText(""));
+			Assert.Equal(new[] { p[6].Id, p[4].Id, p[3].Id }, await repo.SelectIdOfErrorWithSearchText(""));
 			Assert.Equal(new[] { p[3].Id }, await repo.SelectIdOfErrorWithSearchText("O'Neil"));
+			// The search text goes to the server as a parameter, so braces are plain text.
+			Assert.Equal(new[] { p[6].Id }, await repo.SelectIdOfErrorWithSearchText("{north}"));
 		}
 
 		[Fact]

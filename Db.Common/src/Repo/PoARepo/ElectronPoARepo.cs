@@ -68,10 +68,10 @@ namespace Db.Common.Repo.PoARepo
                     .ToListAsync();
             }
 
-            searchText = searchText.ToLower().Replace("'", "''");
-            var query = string.Format(_poARawQuery.ElectronPoAThatWarningWithSearchText, searchText, (int)PoAStatus.Error);
+            searchText = searchText.ToLower();
+            var query = string.Format(_poARawQuery.ElectronPoAThatWarningWithSearchText, "{0}", (int)PoAStatus.Error);
             return await _context.Set<ElectronPoA>()  
-                .FromSqlRaw(query)
+                .FromSqlRaw(query, searchText)
                 .AsNoTracking()
                 .Select(q => q.Id)
                 .ToListAsync();
@@ -90,10 +90,10 @@ namespace Db.Common.Repo.PoARepo
                     .ToListAsync();
             }
 
-            searchText = searchText.ToLower().Replace("'", "''");
-            var query = string.Format(_poARawQuery.ElectronPoAThatErrorWithSearchText, searchText, (int)PoAStatus.Error, (int)PoAStatus.ErrorNotTry);
+            searchText = searchText.ToLower();
+            var query = string.Format(_poARawQuery.ElectronPoAThatErrorWithSearchText, "{0}", (int)PoAStatus.Error, (int)PoAStatus.ErrorNotTry);
             return await _context.Set<ElectronPoA>()
-                .FromSqlRaw(query)
+                .FromSqlRaw(query, searchText)
                 .AsNoTracking()
                 .Select(q => q.Id)
                 .ToListAsync();
