@@ -1,3 +1,5 @@
+using System.Linq;
+using LinqToDB.Data;
 using Db.Model.Kozos_Ne_Hasznald;
 using Stubs.SqlServer;
 using Xunit;
@@ -14,6 +16,9 @@ namespace Backend.Tests
 			var (tables, finds) = ModelRoundTrip.Run(db, typeof(TableExtensions));
 			Assert.Equal(258, tables);
 			Assert.Equal(244, finds);
+			// The schedule code is char(3).
+			db.Execute("UPDATE [s_JTKodSZTKodKapcs] SET [SzabTervKod] = 'A12'");
+			Assert.Equal("A12", db.SJTKodSZTKodKapcs.Single().SzabTervKod);
 		}
 	}
 }

@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using Db.Model.Kozos;
 using LinqToDB;
+using LinqToDB.Data;
 using Stubs.SqlServer;
 using Xunit;
 
@@ -18,6 +19,9 @@ namespace Backend.Tests
 			var (tables, finds) = ModelRoundTrip.Run(db, typeof(Db.Model.Kozos.TableExtensions));
 			Assert.Equal(267, tables);
 			Assert.Equal(253, finds);
+			// The schedule code is char(3).
+			db.Execute("UPDATE [s_JTKodSZTKodKapcs] SET [SzabTervKod] = 'A12'");
+			Assert.Equal("A12", db.SJTKodSZTKodKapcs.Single().SzabTervKod);
 			// The server stamps the row version (timestamp); linq2db must not write it.
 			Assert.Null(db.SMunkaszerzodesAlapoks.Find(1).Hash);
 		}

@@ -12,9 +12,9 @@ namespace Db.Model.Kozos
         public string JTKod { get; set; }
 
         /// <summary>
-        /// Pairs a string JTKod with a single char SzabTervKod.
+        /// Pairs a string JTKod with a SzabTervKod of up to three characters.
         /// </summary>
         [Column, NotNull]
-        public char SzabTervKod { get; set; }
+        public string SzabTervKod { get; set; }
     }
 }

@@ -23,6 +23,6 @@ namespace Db.Model.Kozos_Ne_Hasznald
 		/// spaces.
 		/// </summary>
 		[global::LinqToDB.Mapping.ColumnAttribute, global::LinqToDB.Mapping.NotNullAttribute      ] public string JTKod       { get; set; } // char(7)
-		[global::LinqToDB.Mapping.ColumnAttribute, global::LinqToDB.Mapping.NotNullAttribute      ] public char SzabTervKod   { get; set; } // char(3)
+		[global::LinqToDB.Mapping.ColumnAttribute, global::LinqToDB.Mapping.NotNullAttribute      ] public string SzabTervKod { get; set; } // char(3)
 	}
 }
