@@ -6,6 +6,7 @@ using System.Linq.Expressions;
 using System.Reflection;
 using Db.Model.Ceg;
 using LinqToDB;
+using LinqToDB.Data;
 using Stubs.SqlServer;
 using Xunit;
 
@@ -27,6 +28,12 @@ namespace Backend.Tests
 			var (tables, finds) = ModelRoundTrip.Run(db, p => !IsSynonym(p), typeof(Db.Model.Ceg.TableExtensions));
 			Assert.Equal(558, tables);
 			Assert.Equal(404, finds);
+
+			// Stored values that the sample row leaves out: file bytes and a fractional leave amount.
+			db.Execute("UPDATE [t_CsatoltAllomanyok] SET [Allomany] = X'FF00D8'");
+			Assert.Equal(new byte[] { 0xFF, 0x00, 0xD8 }, db.TCsatoltAllomanyoks.Single().Allomany);
+			db.Execute("UPDATE [t_SZTszabadsag] SET [szabadsag] = 1.5");
+			Assert.Equal(1.5, db.TSZTszabadsags.Single().Szabadsag);
 		}
 
 		[Fact]

@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Text.RegularExpressions;
 using Db.Model.PelriVex;
 using LinqToDB;
+using LinqToDB.Data;
 using LinqToDB.Mapping;
 using Stubs.SqlServer;
 using Xunit;
@@ -24,6 +25,14 @@ namespace Backend.Tests
 			var (tables, finds) = ModelRoundTrip.Run(db, typeof(Db.Model.PelriVex.TableExtensions));
 			Assert.Equal(694, tables);
 			Assert.Equal(583, finds);
+
+			// Stored values that the sample row leaves out: file bytes and a fractional leave amount and an int subsidy.
+			db.Execute("UPDATE [t_CsatoltAllomanyok] SET [Allomany] = X'FF00D8'");
+			Assert.Equal(new byte[] { 0xFF, 0x00, 0xD8 }, db.TCsatoltAllomanyoks.Single().Allomany);
+			db.Execute("UPDATE [t_SZTszabadsag] SET [szabadsag] = 1.5");
+			Assert.Equal(1.5, db.TSZTszabadsags.Single().Szabadsag);
+			db.Execute("UPDATE [s_Penztar] SET [TelephelyiDotacio] = 300");
+			Assert.Equal(300, db.SPenztars.Single().TelephelyiDotacio);
 
 			// Every table now holds one row of the same sample keys, so each association finds its rows.
 			var associations = 0;

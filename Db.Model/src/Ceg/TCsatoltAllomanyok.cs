@@ -15,9 +15,8 @@ namespace Db.Model.Ceg {
 		[Column, NotNull ] public short  MegjegyzesKod       { get; set; } // smallint
 		[Column, NotNull ] public string EgyeniMegjegyzes    { get; set; } // nvarchar(50)
 		/// <summary>
-		/// varbinary(MAX) is mapped onto a string property; binary content goes through linq2db
-		/// conversion, so check round-trip before relying on exact bytes.
+		/// The attached file's bytes.
 		/// </summary>
-		[Column, NotNull ] public string Allomany            { get; set; } // varbinary(MAX)
+		[Column, NotNull ] public byte[] Allomany            { get; set; } // varbinary(MAX)
 	}
 }

@@ -14,7 +14,7 @@ namespace Db.Model.Ceg {
         /// properties stay capitalised.
         /// </summary>
         [Column("szabadsag"), NotNull]
-        public String Szabadsag { get; set; }
+        public Double Szabadsag { get; set; }
         [Column("szabadsagmod"), NotNull]
         public String Szabadsagmod { get; set; }
     }

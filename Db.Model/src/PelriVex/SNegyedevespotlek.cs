@@ -225,11 +225,7 @@ namespace Db.Model.PelriVex {
         [Column,                 NotNull    ] public string                               TelephelyLevLph                 { get; set; } // varchar(4)
         [Column,                 NotNull    ] public string                               TelephelyLevEmelet              { get; set; } // varchar(5)
         [Column,                 NotNull    ] public string                               TelephelyLevAjto                { get; set; } // varchar(6)
-        /// <summary>
-        /// The C# type is byte but the column comment says int, so a stored value outside 0 to 255
-        /// cannot fit this property when the row is read.
-        /// </summary>
-        [Column,                 NotNull    ] public byte                                 TelephelyiDotacio               { get; set; } // int
+        [Column,                 NotNull    ] public int                                  TelephelyiDotacio               { get; set; } // int
         [Column,                 Nullable   ] public string                               EMPCOMPID                       { get; set; } // varchar(50)
         [Column,                 Nullable   ] public string                               PAYPROCID                       { get; set; } // varchar(50)
         [Column,                 Nullable   ] public string                               EMPPAYROLLID                    { get; set; } // varchar(30)

@@ -23,9 +23,9 @@ namespace Db.Model.PelriVex
         [Column, NotNull]
         public string EgyeniMegjegyzes { get; set; }
         /// <summary>
-        /// Stored as a string column; what it holds depends on the code that writes it.
+        /// The attached file's bytes (varbinary(MAX)).
         /// </summary>
         [Column, NotNull]
-        public string Allomany { get; set; }
+        public byte[] Allomany { get; set; }
     }
 }

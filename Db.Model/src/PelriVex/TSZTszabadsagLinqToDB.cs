@@ -12,7 +12,7 @@ namespace Db.Model.PelriVex {
     /// <summary>
     /// The property name differs in case from the column, so the column is named explicitly.
     /// </summary>
-    [Column("szabadsag") , NotNull                   ] public string Szabadsag     { get; set; } // float
+    [Column("szabadsag") , NotNull                   ] public double Szabadsag     { get; set; } // float
     [Column("szabadsagmod") , NotNull                ] public string Szabadsagmod  { get; set; } // char(1)
   }
 }
