@@ -1,6 +1,6 @@
 using System.Linq;
-using LinqToDB.Data;
 using Db.Model.Kozos_Ne_Hasznald;
+using LinqToDB.Data;
 using Stubs.SqlServer;
 using Xunit;
 

@@ -26,7 +26,8 @@ namespace Backend.Tests
 			Assert.Equal(694, tables);
 			Assert.Equal(583, finds);
 
-			// Stored values that the sample row leaves out: file bytes and a fractional leave amount and an int subsidy.
+			// Stored values that the sample row leaves out: file bytes, a fractional leave amount
+			// and an int subsidy.
 			db.Execute("UPDATE [t_CsatoltAllomanyok] SET [Allomany] = X'FF00D8'");
 			Assert.Equal(new byte[] { 0xFF, 0x00, 0xD8 }, db.TCsatoltAllomanyoks.Single().Allomany);
 			db.Execute("UPDATE [t_SZTszabadsag] SET [szabadsag] = 1.5");

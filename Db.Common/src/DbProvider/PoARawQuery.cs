@@ -4,7 +4,8 @@ namespace Db.Common.DbProvider
 {
     /// <summary>
     /// Raw SQL of the PoA database (Firebird), composed by EF under FromSqlRaw. The search text
-    /// ({0}, a parameter) is matched in the principal's and the representative's INN and name and in the number.
+    /// ({0}, a parameter) is matched in the principal's and the representative's INN and name and
+    /// in the number.
     /// </summary>
     public class PoARawQuery : IPoARawQuery
     {
